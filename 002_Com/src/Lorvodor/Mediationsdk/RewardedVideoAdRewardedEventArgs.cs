@@ -1,0 +1,26 @@
+using System;
+
+namespace Com.Lorvodor.Mediationsdk {
+	/// <summary>
+	/// Carries the two onRewardedVideoAdRewarded arguments, the ProgRvSmash and the Placement;
+	/// either one may be null.
+	/// </summary>
+	public class RewardedVideoAdRewardedEventArgs : global::System.EventArgs {
+
+		public RewardedVideoAdRewardedEventArgs (global::Com.Lorvodor.Mediationsdk.ProgRvSmash? p0, global::Com.Lorvodor.Mediationsdk.Model.Placement? p1)
+		{
+			this.p0 = p0;
+			this.p1 = p1;
+		}
+
+		global::Com.Lorvodor.Mediationsdk.ProgRvSmash? p0;
+		public global::Com.Lorvodor.Mediationsdk.ProgRvSmash? P0 {
+			get { return p0; }
+		}
+
+		global::Com.Lorvodor.Mediationsdk.Model.Placement? p1;
+		public global::Com.Lorvodor.Mediationsdk.Model.Placement? P1 {
+			get { return p1; }
+		}
+	}
+}
