@@ -75,7 +75,7 @@ static class Bridge
 			if (TypeOf (c) is { } t && asked.IsAssignableFrom (t))
 				return Concrete (t);
 		if (asked.IsInterface)
-			return asked.Assembly.GetType (Reg (asked)?.Connector ?? "")
+			return asked.Assembly.GetType ((Reg (asked)?.Connector ?? "").Replace ('/', '+'))
 				?? throw new InvalidCastException ($"No invoker for {asked} in its Register attribute.");
 		return Concrete (asked);
 	}
@@ -119,7 +119,7 @@ static class Bridge
 		Type? type = declaring;
 		if (parts.Length == 2) {
 			try {
-				type = Type.GetType (parts [1], false);
+				type = Type.GetType (parts [1].Replace ('/', '+'), false);
 			} catch (IOException) {
 				type = null;
 			}

@@ -108,6 +108,8 @@ public static class JNIEnv
 
 	public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jvm.Result<bool> (Call (jobject, jmethod, parms));
 
+	public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jvm.Result<int> (Call (jobject, jmethod, parms));
+
 	public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Jvm.Result<IntPtr> (Call (jobject, jmethod, null));
 
 	public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jvm.Result<IntPtr> (Call (jobject, jmethod, parms));

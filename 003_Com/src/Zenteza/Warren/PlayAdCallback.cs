@@ -7,17 +7,17 @@ namespace Com.Zenteza.Warren {
 	public interface IPlayAdCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable {
 	
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren']/interface[@name='PlayAdCallback']/method[@name='onAdEnd' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean'] and parameter[3][@type='boolean']]"
-		[Register ("onAdEnd", "(Ljava/lang/String;ZZ)V", "GetOnAdEnd_Ljava_lang_String_ZZHandler:Com.Zenteza.Warren.IPlayAdCallbackInvoker, BrinoLio-Android_v4.1.5")]
+		[Register ("onAdEnd", "(Ljava/lang/String;ZZ)V", "GetOnAdEnd_Ljava_lang_String_ZZHandler:Com.Zenteza.Warren.IPlayAdCallbackInvoker, LorvoDorZentezaAdapter-Android_v4.1.5")]
 		void OnAdEnd (string p0, bool p1, bool p2);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren']/interface[@name='PlayAdCallback']/method[@name='onAdStart' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("onAdStart", "(Ljava/lang/String;)V", "GetOnAdStart_Ljava_lang_String_Handler:Com.Zenteza.Warren.IPlayAdCallbackInvoker, BrinoLio-Android_v4.1.5")]
+		[Register ("onAdStart", "(Ljava/lang/String;)V", "GetOnAdStart_Ljava_lang_String_Handler:Com.Zenteza.Warren.IPlayAdCallbackInvoker, LorvoDorZentezaAdapter-Android_v4.1.5")]
 		void OnAdStart (string p0);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren']/interface[@name='PlayAdCallback']/method[@name='onError' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Throwable']]"
-		[Register ("onError", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetOnError_Ljava_lang_String_Ljava_lang_Throwable_Handler:Com.Zenteza.Warren.IPlayAdCallbackInvoker, BrinoLio-Android_v4.1.5")]
+		[Register ("onError", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetOnError_Ljava_lang_String_Ljava_lang_Throwable_Handler:Com.Zenteza.Warren.IPlayAdCallbackInvoker, LorvoDorZentezaAdapter-Android_v4.1.5")]
 		void OnError (string p0, global::Java.Lang.Throwable p1);
 
 	}

@@ -566,11 +566,11 @@ namespace Com.Zenteza.Warren {
 		public interface IDownloadCallback : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren']/class[@name='Zenteza']/interface[@name='Zenteza.DownloadCallback']/method[@name='onDownloadCompleted' and count(parameter)=2 and parameter[1][@type='java.io.File'] and parameter[2][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("onDownloadCompleted", "(Ljava/io/File;Ljava/lang/String;)V", "GetOnDownloadCompleted_Ljava_io_File_Ljava_lang_String_Handler:Com.Zenteza.Warren.Zenteza/IDownloadCallbackInvoker, BrinoLio-Android_v4.1.5")]
+			[global::Android.Runtime.Register ("onDownloadCompleted", "(Ljava/io/File;Ljava/lang/String;)V", "GetOnDownloadCompleted_Ljava_io_File_Ljava_lang_String_Handler:Com.Zenteza.Warren.Zenteza/IDownloadCallbackInvoker, LorvoDorZentezaAdapter-Android_v4.1.5")]
 			void OnDownloadCompleted (global::Java.IO.File p0, string p1);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren']/class[@name='Zenteza']/interface[@name='Zenteza.DownloadCallback']/method[@name='onDownloadFailed' and count(parameter)=2 and parameter[1][@type='java.lang.Throwable'] and parameter[2][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("onDownloadFailed", "(Ljava/lang/Throwable;Ljava/lang/String;)V", "GetOnDownloadFailed_Ljava_lang_Throwable_Ljava_lang_String_Handler:Com.Zenteza.Warren.Zenteza/IDownloadCallbackInvoker, BrinoLio-Android_v4.1.5")]
+			[global::Android.Runtime.Register ("onDownloadFailed", "(Ljava/lang/Throwable;Ljava/lang/String;)V", "GetOnDownloadFailed_Ljava_lang_Throwable_Ljava_lang_String_Handler:Com.Zenteza.Warren.Zenteza/IDownloadCallbackInvoker, LorvoDorZentezaAdapter-Android_v4.1.5")]
 			void OnDownloadFailed (global::Java.Lang.Throwable p0, string p1);
 
 		}

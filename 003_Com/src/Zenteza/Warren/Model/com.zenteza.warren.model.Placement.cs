@@ -15,7 +15,7 @@ namespace Com.Zenteza.Warren.Model {
 		/// <summary>
 		/// These are the advertisement ids currently cached for this placement.
 		/// </summary>
-		public virtual global::System.Collections.Generic.IList<string> AdvertisementIDs {
+		public virtual unsafe global::System.Collections.Generic.IList<string> AdvertisementIDs {
 			[global::Android.Runtime.Register ("getAdvertisementIDs", "()Ljava/util/List;", "GetGetAdvertisementIDsHandler")]
 			get {
 				const string __id = "getAdvertisementIDs.()Ljava/util/List;";
@@ -28,7 +28,7 @@ namespace Com.Zenteza.Warren.Model {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.model']/class[@name='Placement']/method[@name='getId' and count(parameter)=0]"
-		public virtual string Id {
+		public virtual unsafe string Id {
 			[global::Android.Runtime.Register ("getId", "()Ljava/lang/String;", "GetGetIdHandler")]
 			get {
 				const string __id = "getId.()Ljava/lang/String;";
@@ -42,7 +42,7 @@ namespace Com.Zenteza.Warren.Model {
 		/// <summary>
 		/// This is read from Java on every access and is not cached on the managed side.
 		/// </summary>
-		public virtual bool IsAutoCached {
+		public virtual unsafe bool IsAutoCached {
 			[global::Android.Runtime.Register ("isAutoCached", "()Z", "GetIsAutoCachedHandler")]
 			get {
 				const string __id = "isAutoCached.()Z";
@@ -52,7 +52,7 @@ namespace Com.Zenteza.Warren.Model {
 			}
 		}
 
-		public virtual bool IsIncentivized {
+		public virtual unsafe bool IsIncentivized {
 			[global::Android.Runtime.Register ("isIncentivized", "()Z", "GetIsIncentivizedHandler")]
 			get {
 				const string __id = "isIncentivized.()Z";
@@ -65,7 +65,7 @@ namespace Com.Zenteza.Warren.Model {
 		/// <summary>
 		/// This is the time the placement wakes from a snooze, read from Java on each access.
 		/// </summary>
-		public virtual long WakeupTime {
+		public virtual unsafe long WakeupTime {
 			[global::Android.Runtime.Register ("getWakeupTime", "()J", "GetGetWakeupTimeHandler")]
 			get {
 				const string __id = "getWakeupTime.()J";

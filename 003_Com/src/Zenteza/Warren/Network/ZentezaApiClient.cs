@@ -51,7 +51,7 @@ namespace Com.Zenteza.Warren.Network
 		/// Reads the static getMoatEnabled value from Java on every access, with no managed
 		/// caching.
 		/// </summary>
-		public static bool MoatEnabled {
+		public static unsafe bool MoatEnabled {
 			[Register ("getMoatEnabled", "()Z", "GetGetMoatEnabledHandler")]
 			get {
 				const string __id = "getMoatEnabled.()Z";
