@@ -638,7 +638,7 @@ namespace Com.Lorvodor.Mediationsdk {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvodor.mediationsdk']/class[@name='ProgIsSmash.SMASH_STATE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/ProgIsSmash$SMASH_STATE;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
 				// The name is converted to a Java string that is freed in finally. Java enum
@@ -648,7 +648,7 @@ namespace Com.Lorvodor.Mediationsdk {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_name);
-					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Ljava/lang/Enum;", __args);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/ProgIsSmash$SMASH_STATE;", __args);
 					// The declared return type is Java.Lang.Enum, so callers cast to SMASH_STATE
 					// themselves.
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Enum> (__rm.Handle, JniHandleOwnership.TransferLocalRef);

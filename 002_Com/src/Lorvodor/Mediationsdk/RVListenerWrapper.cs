@@ -333,6 +333,144 @@ namespace Com.Lorvodor.Mediationsdk {
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
+		WeakReference? weak_implementor_SetListener;
+
+		public event EventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.RewardedVideoAdClickedEventArgs>? RewardedVideoAdClicked {
+			add {
+				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
+						ref weak_implementor_SetListener,
+						__CreateIRewardedVideoListenerImplementor!,
+						SetListener,
+						h => h.OnRewardedVideoAdClickedHandler += value);
+			}
+			remove {
+				Java.Interop.EventHelper.RemoveEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor.__IsEmpty,
+						(v) => { SetListener (null); },
+						h => h.OnRewardedVideoAdClickedHandler -= value);
+			}
+		}
+
+		public event EventHandler? RewardedVideoAdClosed {
+			add {
+				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
+						ref weak_implementor_SetListener,
+						__CreateIRewardedVideoListenerImplementor!,
+						SetListener,
+						h => h.OnRewardedVideoAdClosedHandler += value);
+			}
+			remove {
+				Java.Interop.EventHelper.RemoveEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor.__IsEmpty,
+						(v) => { SetListener (null); },
+						h => h.OnRewardedVideoAdClosedHandler -= value);
+			}
+		}
+
+		public event EventHandler? RewardedVideoAdEnded {
+			add {
+				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
+						ref weak_implementor_SetListener,
+						__CreateIRewardedVideoListenerImplementor!,
+						SetListener,
+						h => h.OnRewardedVideoAdEndedHandler += value);
+			}
+			remove {
+				Java.Interop.EventHelper.RemoveEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor.__IsEmpty,
+						(v) => { SetListener (null); },
+						h => h.OnRewardedVideoAdEndedHandler -= value);
+			}
+		}
+
+		public event EventHandler? RewardedVideoAdOpened {
+			add {
+				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
+						ref weak_implementor_SetListener,
+						__CreateIRewardedVideoListenerImplementor!,
+						SetListener,
+						h => h.OnRewardedVideoAdOpenedHandler += value);
+			}
+			remove {
+				Java.Interop.EventHelper.RemoveEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor.__IsEmpty,
+						(v) => { SetListener (null); },
+						h => h.OnRewardedVideoAdOpenedHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.RewardedVideoAdRewardedEventArgs>? RewardedVideoAdRewarded {
+			add {
+				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
+						ref weak_implementor_SetListener,
+						__CreateIRewardedVideoListenerImplementor!,
+						SetListener,
+						h => h.OnRewardedVideoAdRewardedHandler += value);
+			}
+			remove {
+				Java.Interop.EventHelper.RemoveEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor.__IsEmpty,
+						(v) => { SetListener (null); },
+						h => h.OnRewardedVideoAdRewardedHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.RewardedVideoAdShowFailedEventArgs>? RewardedVideoAdShowFailed {
+			add {
+				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
+						ref weak_implementor_SetListener,
+						__CreateIRewardedVideoListenerImplementor!,
+						SetListener,
+						h => h.OnRewardedVideoAdShowFailedHandler += value);
+			}
+			remove {
+				Java.Interop.EventHelper.RemoveEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor.__IsEmpty,
+						(v) => { SetListener (null); },
+						h => h.OnRewardedVideoAdShowFailedHandler -= value);
+			}
+		}
+
+		public event EventHandler? RewardedVideoAdStarted {
+			add {
+				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
+						ref weak_implementor_SetListener,
+						__CreateIRewardedVideoListenerImplementor!,
+						SetListener,
+						h => h.OnRewardedVideoAdStartedHandler += value);
+			}
+			remove {
+				Java.Interop.EventHelper.RemoveEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor.__IsEmpty,
+						(v) => { SetListener (null); },
+						h => h.OnRewardedVideoAdStartedHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.RewardedVideoAvailabilityChangedEventArgs>? RewardedVideoAvailabilityChanged {
+			add {
+				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
+						ref weak_implementor_SetListener,
+						__CreateIRewardedVideoListenerImplementor!,
+						SetListener,
+						h => h.OnRewardedVideoAvailabilityChangedHandler += value);
+			}
+			remove {
+				Java.Interop.EventHelper.RemoveEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor.__IsEmpty,
+						(v) => { SetListener (null); },
+						h => h.OnRewardedVideoAvailabilityChangedHandler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Builds a managed implementor tied to this instance, so events can be routed through a
 		/// Java-visible listener object.

@@ -916,10 +916,10 @@ namespace Com.Lorvodor.Mediationsdk {
 			/// Returns the base Enum type, so callers must cast to SMASH_STATE; an unknown name
 			/// makes the Java method throw.
 			/// </summary>
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/ProgRvSmash$SMASH_STATE;", "")]
 			public static unsafe global::Java.Lang.Enum? ValueOf (string? name)
 			{
-				const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+				const string __id = "valueOf.(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/ProgRvSmash$SMASH_STATE;";
 				IntPtr native_name = JNIEnv.NewString (name);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
