@@ -27,6 +27,16 @@ public static class LorvoDorSide
 
 	public static IntPtr ProgRvSmash (IntPtr adapterConfig, IntPtr managerListener) => Smash ("ProgRvSmash", "ProgRvManagerListener", adapterConfig, managerListener);
 
+	/// <summary>Auction settings from the JSON that the SDK's config holds.</summary>
+	public static IntPtr AuctionSettings (string json) => Jvm.Create (Md + "utils/AuctionSettings", "(Lorg/json/JSONObject;)V", Jvm.NewJson (Jvm.ParseJson (json))).Handle;
+
+	/// <summary>An ad view that loads into the web view given.</summary>
+	public static IntPtr AdView (IntPtr webView) => Jvm.Create ("com/lorvodor/sdk/ISNAdView/ISNAdView", "(Landroid/webkit/WebView;)V", Jvm.Deref (webView)).Handle;
+
+	/// <summary>The JavaScript interface that an ad view's web page talks through.</summary>
+	public static IntPtr AdViewJSInterface (IntPtr adView) =>
+		Jvm.Create ("com/lorvodor/sdk/ISNAdView/ISNAdViewWebViewJSInterface", "(Lcom/lorvodor/sdk/ISNAdView/ISNAdView;)V", Jvm.Deref (adView)).Handle;
+
 	static IntPtr Smash (string cls, string listener, IntPtr config, IntPtr managerListener) =>
 		Jvm.Create (Md + cls, $"(L{Md}model/AdapterConfig;L{Md}{listener};)V", Jvm.Deref (config), Jvm.Deref (managerListener)).Handle;
 }
@@ -100,6 +110,7 @@ public static partial class Jvm
 			});
 
 		DefineProgSmashes ();
+		DefineLorvoDorServices ();
 
 		Define (Md + "ISBannerSize")
 			.Ctor ("(II)V", (o, a) => { o ["description"] = "CUSTOM"; o ["width"] = a [0]; o ["height"] = a [1]; })

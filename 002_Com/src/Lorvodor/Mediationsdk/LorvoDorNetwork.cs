@@ -39,6 +39,17 @@ namespace Com.Lorvodor.Mediationsdk {
 		/// </summary>
 		protected RvLoadTrigger (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		[Register (".ctor", "()V", "")]
+		public unsafe RvLoadTrigger () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
 		/// <summary>
 		/// Built lazily by GetLoadErrorHandler and cached, so one delegate serves every instance.
 		/// Without locking, concurrent first calls may each create one, which is harmless.
