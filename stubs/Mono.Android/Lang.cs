@@ -47,9 +47,16 @@ namespace Java.Lang
 
 		protected virtual void Dispose (bool disposing) { }
 
+		/// <summary>Java's equals() and hashCode() of an object of the Java side.</summary>
+		public override bool Equals (object? obj) => ReferenceEquals (this, obj) || (obj is Object other && JavaSide () is { } o &&
+			other.Handle != IntPtr.Zero && (bool) Jvm.Invoke (o, "equals.(Ljava/lang/Object;)Z", Jvm.Deref (other.Handle))!);
+
+		public override int GetHashCode () => JavaSide () is { } o ? (int) Jvm.Invoke (o, "hashCode.()I")! : base.GetHashCode ();
+
+		JObject? JavaSide () => Handle == IntPtr.Zero ? null : Jvm.Deref (Handle) is { AcwSuper: null } o ? o : null;
+
 		/// <summary>Java's toString() of an object of the Java side.</summary>
-		public override string? ToString () =>
-			Jvm.Deref (Handle) is { AcwSuper: null } o ? Jvm.Text (Jvm.Invoke (o, "toString.()Ljava/lang/String;")) : base.ToString ();
+		public override string? ToString () => JavaSide () is { } o ? Jvm.Text (Jvm.Invoke (o, "toString.()Ljava/lang/String;")) : base.ToString ();
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
