@@ -135,13 +135,19 @@ public static partial class Jvm
 		return loaded && !Set (Zenteza, "loaded").Contains (id) ? $"Placement {id} is not loaded" : null;
 	}
 
+	/// <summary>Whether the placement cannot be loaded or played; the callback hears why.</summary>
+	static bool Refused (string id, bool loaded, JObject? callback)
+	{
+		var refusal = Refusal (id, loaded);
+		if (refusal != null && callback != null)
+			Call (callback, $"onError.(Ljava/lang/String;{Throwable})V", id, Exception ("java/lang/IllegalStateException", refusal));
+		return refusal != null;
+	}
+
 	static object? LoadAd (string id, JObject? callback)
 	{
-		if (Refusal (id, false) is { } refusal) {
-			if (callback != null)
-				Call (callback, $"onError.(Ljava/lang/String;{Throwable})V", id, Exception ("java/lang/IllegalStateException", refusal));
+		if (Refused (id, false, callback))
 			return null;
-		}
 		Set (Zenteza, "loaded").Add (id);
 		int loads = (int) (Zenteza ["loads"] ?? 0) + 1;
 		Zenteza ["loads"] = loads;
@@ -157,11 +163,8 @@ public static partial class Jvm
 
 	static object? PlayAd (string id, JObject? callback)
 	{
-		if (Refusal (id, true) is { } refusal) {
-			if (callback != null)
-				Call (callback, $"onError.(Ljava/lang/String;{Throwable})V", id, Exception ("java/lang/IllegalStateException", refusal));
+		if (Refused (id, true, callback))
 			return null;
-		}
 		Set (Zenteza, "loaded").Remove (id);
 		if (callback != null) {
 			Call (callback, "onAdStart.(Ljava/lang/String;)V", id);
@@ -172,11 +175,8 @@ public static partial class Jvm
 
 	static object? NativeAd (string id, JObject? callback)
 	{
-		if (Refusal (id, true) is { } refusal) {
-			if (callback != null)
-				Call (callback, $"onError.(Ljava/lang/String;{Throwable})V", id, Exception ("java/lang/IllegalStateException", refusal));
+		if (Refused (id, true, callback))
 			return null;
-		}
 		Set (Zenteza, "loaded").Remove (id);
 		var ad = New (Zw + "NativeAd");
 		ad ["placement"] = id;
