@@ -82,7 +82,7 @@ abstract class RvSmashStates : ProgRvSmash
 {
 	RvSmashStates () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
 
-	public static string RewardedLoaded () => SMASH_STATE.ValueOf ("LOADED").ToString ()!;
+	public static string RewardedLoaded () => SMASH_STATE.ValueOf ("LOADED")!.ToString ()!;
 }
 
 public class LorvoDorAdTests

@@ -13,6 +13,9 @@ using Xunit;
 using SdkFacade = Com.Zenteza.Warren.Zenteza;
 using Throwable = Java.Lang.Throwable;
 
+// The overloads of Init that name the placements are deprecated, and still bound.
+#pragma warning disable CS0618
+
 namespace Bindings.Tests;
 
 sealed class InitLog : Recorder, IInitCallback

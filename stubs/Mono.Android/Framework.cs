@@ -47,8 +47,6 @@ namespace Android.Net
 	public sealed class Uri : Java.Lang.Object
 	{
 		public Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public static Uri Parse (string text) => GetObject<Uri> (Jvm.Create ("android/net/Uri", "(Ljava/lang/String;)V", text).Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 }
 
@@ -76,8 +74,6 @@ namespace Android.Widget
 	[Register ("android/widget/VideoView", DoNotGenerateAcw = true)]
 	public class VideoView : Android.Views.View
 	{
-		public VideoView (Android.Content.Context context) : base (context) { }
-
 		public VideoView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
@@ -98,8 +94,6 @@ namespace Android.Webkit
 	[Register ("android/webkit/WebViewClient", DoNotGenerateAcw = true)]
 	public class WebViewClient : Java.Lang.Object
 	{
-		public WebViewClient () { }
-
 		public WebViewClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -29,15 +29,13 @@ public static partial class Jvm
 			.M ("equals.(Ljava/lang/Object;)Z", (o, a) => o == a [0] || (o.Value != null && a [0] is JObject x && o.Value.Equals (x.Value)))
 			.M ("hashCode.()I", (o, a) => o.Value?.GetHashCode () ?? (int) o.Handle);
 		Define ("java/lang/String");
-		Define ("java/lang/Class").M ("getName.()Ljava/lang/String;", (o, a) => ((string) o.Value!).Replace ('/', '.'));
+		Define ("java/lang/Class");
 		Define ("java/lang/Enum")
 			.Get ("name", "name.()Ljava/lang/String;", "toString.()Ljava/lang/String;")
 			.Get ("ordinal", "ordinal.()I");
 		foreach (var box in new [] { "Boolean", "Integer", "Long", "Float", "Double" })
 			Define ("java/lang/" + box);
-		Define ("java/lang/Throwable")
-			.Get ("message", "getMessage.()Ljava/lang/String;")
-			.M ("toString.()Ljava/lang/String;", (o, a) => $"{o.Class.Replace ('/', '.')}: {o ["message"]}");
+		Define ("java/lang/Throwable").Get ("message", "getMessage.()Ljava/lang/String;");
 		Define ("java/lang/Exception").Extends ("java/lang/Throwable");
 		Define ("java/lang/Error").Extends ("java/lang/Throwable");
 		foreach (var error in new [] { "NoSuchMethodError", "NoSuchFieldError" })
@@ -53,7 +51,6 @@ public static partial class Jvm
 			.Ctor ("(Ljava/lang/String;)V", (o, a) => o.Value = Text (a [0]))
 			.M ("getAbsolutePath.()Ljava/lang/String;", (o, a) => Path.GetFullPath ((string) o.Value!));
 		Define ("org/json/JSONObject")
-			.Ctor ("()V", (o, a) => o.Value = new JsonObject ())
 			.Ctor ("(Ljava/lang/String;)V", (o, a) => o.Value = ParseJson (Text (a [0])))
 			.M ("toString.()Ljava/lang/String;", (o, a) => ((JsonObject) o.Value!).ToJsonString ())
 			.M ("optString.(Ljava/lang/String;)Ljava/lang/String;", (o, a) => Json (o) [Text (a [0])!]?.ToString () ?? "");
@@ -61,7 +58,7 @@ public static partial class Jvm
 		Define ("android/content/Context");
 		Define ("android/app/Activity").Extends ("android/content/Context");
 		Define ("android/os/Bundle");
-		Define ("android/net/Uri").Ctor ("(Ljava/lang/String;)V", (o, a) => o.Value = Text (a [0]));
+		Define ("android/net/Uri");
 		Define ("android/view/View");
 		Define ("android/widget/FrameLayout").Extends ("android/view/View");
 		Define ("android/widget/VideoView").Extends ("android/view/View");

@@ -65,8 +65,6 @@ namespace Java.Lang
 		public Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public string Name () => Jvm.Text (Jvm.Invoke (Jvm.Deref (Handle)!, "name.()Ljava/lang/String;"))!;
-
-		public int Ordinal () => (int) Jvm.Invoke (Jvm.Deref (Handle)!, "ordinal.()I")!;
 	}
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
@@ -76,8 +74,6 @@ namespace Java.Lang
 
 		/// <summary>The Java class of a C# type.</summary>
 		public static Class FromType (Type type) => GetObject<Class> (Jvm.ClassObject (Bridge.JavaName (type)).Handle, JniHandleOwnership.DoNotTransfer)!;
-
-		public string Name => ((string) Jvm.Deref (Handle)!.Value!).Replace ('/', '.');
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
@@ -86,8 +82,6 @@ namespace Java.Lang
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public Integer (int value) : base (Jvm.Box (value).Handle, JniHandleOwnership.TransferLocalRef) { }
-
-		public int IntValue () => (int) Jvm.Deref (Handle)!.Value!;
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
