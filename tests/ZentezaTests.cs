@@ -197,7 +197,7 @@ public class ZentezaTests
 		SdkFacade.SetUserLegacyID ("legacy-7");
 		SdkFacade.SetIncentivizedFields ("user-9", "Keep watching?", "You lose the reward", "Keep", "Close");
 		JavaSide.Call (downloads, "onDownloadCompleted.(Ljava/io/File;Ljava/lang/String;)V", new Java.IO.File ("/tmp/ad.zip"), "LEVEL_END");
-		JavaSide.Call (downloads, "onDownloadFailed.(Ljava/lang/Throwable;Ljava/lang/String;)V", Jvm.Deref (Jvm.Throw ("java/io/IOException", "disk full").Handle), "BONUS");
+		JavaSide.Call (downloads, "onDownloadFailed.(Ljava/lang/Throwable;Ljava/lang/String;)V", Jvm.Exception ("java/io/IOException", "disk full"), "BONUS");
 
 		var sdk = Jvm.Single ("com/zenteza/warren/Zenteza");
 		Assert.Same (SdkFacade.Consent.OptedOut, SdkFacade.ConsentStatus);

@@ -233,13 +233,17 @@ public static partial class Jvm
 
 	public static List<object?> Items (object? list) => ((list as JObject)?.Value as List<object?>) ?? new ();
 
-	/// <summary>A Java exception of the class given, as C# sees it thrown.</summary>
-	public static Java.Lang.Throwable Throw (string cls, string? message)
+	/// <summary>A Java exception object, as Java code hands it to a callback.</summary>
+	public static JObject Exception (string cls, string? message)
 	{
 		var o = New (cls);
 		o ["message"] = message;
-		return new Java.Lang.Throwable (o.Handle, JniHandleOwnership.DoNotTransfer);
+		return o;
 	}
+
+	/// <summary>A Java exception of the class given, as C# sees it thrown.</summary>
+	public static Java.Lang.Throwable Throw (string cls, string? message) =>
+		new Java.Lang.Throwable (Exception (cls, message).Handle, JniHandleOwnership.DoNotTransfer);
 
 	static Java.Lang.Throwable NoSuch (string cls, string id) =>
 		Throw (id.Contains ('(') ? "java/lang/NoSuchMethodError" : "java/lang/NoSuchFieldError", $"{cls}.{id}");

@@ -42,14 +42,6 @@ public static partial class Jvm
 
 	static JObject Zenteza => Single (Zw + "Zenteza");
 
-	/// <summary>A Java exception object, to hand to a callback.</summary>
-	static JObject Exception (string cls, string message)
-	{
-		var o = New (cls);
-		o ["message"] = message;
-		return o;
-	}
-
 	static HashSet<string> Set (JObject o, string field)
 	{
 		lock (o.Fields)
