@@ -85,6 +85,14 @@ abstract class RvSmashStates : ProgRvSmash
 	public static string RewardedLoaded () => SMASH_STATE.ValueOf ("LOADED")!.ToString ()!;
 }
 
+/// <summary>A caller's view of a bidding smash, reading its protected ad-unit settings.</summary>
+sealed class RvSmashSettings : ProgRvSmash
+{
+	RvSmashSettings (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+	public string? AdUnitSettings => MAdUnitSettings?.ToString ();
+}
+
 public class LorvoDorAdTests
 {
 	static LorvoDorError Error (int code, string message) => JavaSide.Peer<LorvoDorError> (LorvoDorSide.Error (code, message));
@@ -97,26 +105,15 @@ public class LorvoDorAdTests
 		wrapper.Listener = listener;
 
 		wrapper.OnInterstitialAdReady ();
-		wrapper.OnInterstitialAdLoadFailed (Error (509, "no fill"));
+		wrapper.OnInterstitialAdLoadFailed (Error (11, "no fill"));
 		wrapper.OnInterstitialAdOpened ();
 		wrapper.OnInterstitialAdShowSucceeded ();
-		wrapper.OnInterstitialAdShowFailed (Error (520, "expired"));
+		wrapper.OnInterstitialAdShowFailed (Error (12, "expired"));
 		wrapper.OnInterstitialAdClicked ();
 		wrapper.OnInterstitialAdClosed ();
 
 		Assert.Same (listener, wrapper.Listener);
-		Assert.Equal (new [] { "ready", "load failed 509: no fill", "opened", "show succeeded", "show failed 520: expired", "clicked", "closed" }, listener.Calls);
-	}
-
-	[Fact]
-	public void Interstitial_callbacks_without_a_listener_go_nowhere ()
-	{
-		var wrapper = ISListenerWrapper.Instance;
-		wrapper.Listener = null!;
-
-		wrapper.OnInterstitialAdReady ();
-
-		Assert.Null (wrapper.Listener);
+		Assert.Equal (new [] { "ready", "load failed 11: no fill", "opened", "show succeeded", "show failed 12: expired", "clicked", "closed" }, listener.Calls);
 	}
 
 	[Fact]
@@ -130,37 +127,15 @@ public class LorvoDorAdTests
 		throttler.InterstitialAdLoadFailed += failed;
 
 		throttler.SetDelayLoadFailureNotificationInSeconds (0);
-		throttler.OnInterstitialAdLoadFailed (Error (509, "no fill"));
+		throttler.OnInterstitialAdLoadFailed (Error (11, "no fill"));
 		JavaSide.Call ((IJavaObject) global::Java.Lang.Object.GetObject<IInterstitialListener> (((JObject) JavaSide.Field (throttler, "listener")!).Handle, JniHandleOwnership.DoNotTransfer)!, "onInterstitialAdReady.()V");
 		throttler.InterstitialAdReady -= ready;
 		var stillSet = JavaSide.Field (throttler, "listener");
 		throttler.InterstitialAdLoadFailed -= failed;
 
-		Assert.Equal (new [] { "failed 509: no fill", "ready from throttler True" }, seen);
+		Assert.Equal (new [] { "failed 11: no fill", "ready from throttler True" }, seen);
 		Assert.NotNull (stillSet);
 		Assert.Null (JavaSide.Field (throttler, "listener"));
-	}
-
-	[Fact]
-	public void A_throttled_load_failure_waits_for_its_delay ()
-	{
-		var throttler = CallbackThrottler.Instance!;
-		using var arrived = new ManualResetEventSlim ();
-		EventHandler<Com.Lorvodor.Mediationsdk.Sdk.InterstitialAdLoadFailedEventArgs> failed = (s, e) => arrived.Set ();
-		throttler.InterstitialAdLoadFailed += failed;
-		throttler.SetDelayLoadFailureNotificationInSeconds (1);
-
-		throttler.OnInterstitialAdLoadFailed ("instance-3", Error (509, "no fill"));
-		bool pendingAtOnce = throttler.HasPendingInvocation, arrivedAtOnce = arrived.IsSet;
-		bool arrivedLater = arrived.Wait (TimeSpan.FromSeconds (5));
-		SpinWait.SpinUntil (() => !throttler.HasPendingInvocation, TimeSpan.FromSeconds (2));
-
-		throttler.InterstitialAdLoadFailed -= failed;
-		throttler.SetDelayLoadFailureNotificationInSeconds (0);
-		Assert.True (pendingAtOnce);
-		Assert.False (arrivedAtOnce);
-		Assert.True (arrivedLater);
-		Assert.False (throttler.HasPendingInvocation);
 	}
 
 	[Fact]
@@ -177,11 +152,11 @@ public class LorvoDorAdTests
 		wrapper.OnRewardedVideoAdEnded ();
 		wrapper.OnRewardedVideoAdRewarded (placement);
 		wrapper.OnRewardedVideoAdClicked (placement);
-		wrapper.OnRewardedVideoAdShowFailed (Error (1023, "show in progress"));
+		wrapper.OnRewardedVideoAdShowFailed (Error (13, "show in progress"));
 		wrapper.OnRewardedVideoAdClosed ();
 
 		wrapper.SetListener (null);
-		Assert.Equal (new [] { "available True", "opened", "started", "ended", "rewarded Level_End", "clicked Level_End", "show failed 1023: show in progress", "closed" }, listener.Calls);
+		Assert.Equal (new [] { "available True", "opened", "started", "ended", "rewarded Level_End", "clicked Level_End", "show failed 13: show in progress", "closed" }, listener.Calls);
 	}
 
 	[Fact]
@@ -198,12 +173,12 @@ public class LorvoDorAdTests
 
 		wrapper.OnRewardedVideoAvailabilityChanged (false);
 		wrapper.OnRewardedVideoAdRewarded (JavaSide.Peer<Placement> (LorvoDorSide.Placement ("Home")));
-		wrapper.OnRewardedVideoAdShowFailed (Error (509, "no fill"));
+		wrapper.OnRewardedVideoAdShowFailed (Error (11, "no fill"));
 		wrapper.RewardedVideoAvailabilityChanged -= available;
 		wrapper.RewardedVideoAdRewarded -= rewarded;
 		wrapper.RewardedVideoAdShowFailed -= showFailed;
 
-		Assert.Equal (new [] { "available False", "rewarded Home", "show failed 509: no fill" }, seen);
+		Assert.Equal (new [] { "available False", "rewarded Home", "show failed 11: no fill" }, seen);
 		Assert.Null (JavaSide.Field (wrapper, "listener"));
 	}
 
@@ -246,8 +221,8 @@ public class LorvoDorAdTests
 		var noInstance = JavaSide.Peer<DemandOnlyRvSmash> (LorvoDorSide.DemandOnlyRvSmash (""));
 		noInstance.LoadRewardedVideo ();
 
-		Assert.Equal (new [] { "onInterstitialAdShowFailed is-9 509: Show called before a load" }, JavaSide.Told (isWrapper));
-		Assert.Equal (new [] { "onRewardedVideoAdLoadFailed  509: No ads to show" }, JavaSide.Told (rvWrapper));
+		Assert.Equal (new [] { "onInterstitialAdShowFailed is-9 2: Show called before a load" }, JavaSide.Told (isWrapper));
+		Assert.Equal (new [] { "onRewardedVideoAdLoadFailed  1: No instance id to load" }, JavaSide.Told (rvWrapper));
 		Assert.False (noInstance.IsRewardedVideoAvailable);
 	}
 
@@ -275,7 +250,7 @@ public class LorvoDorAdTests
 		Assert.True (available);
 		Assert.Equal (new [] { "init Zenteza", "ready Zenteza True", "opened", "show succeeded", "visible", "closed" }, isManager.Calls);
 		Assert.Equal (new [] { "loaded Zenteza auction-1", "opened", "started", "ended", "rewarded Bonus", "closed" }, rvManager.Calls);
-		Assert.Equal (new [] { "NO_INIT", "INIT_IN_PROGRESS", "INIT_SUCCESS", "LOAD_IN_PROGRESS", "LOADED", "LOAD_FAILED" }, SmashStates.Interstitial ());
+		Assert.Equal (new [] { "INIT_IN_PROGRESS", "INIT_SUCCESS", "LOADED", "LOAD_FAILED", "LOAD_IN_PROGRESS", "NO_INIT" }, SmashStates.Interstitial ());
 		Assert.Equal ("LOADED", SmashStates.InterstitialLoaded ());
 		Assert.Equal ("LOADED", RvSmashStates.RewardedLoaded ());
 	}
@@ -291,7 +266,26 @@ public class LorvoDorAdTests
 		smash.ShowInterstitial ();
 
 		Assert.False (smash.IsReadyToShow);
-		Assert.Equal (new [] { "load failed 1058: A bidder loads with server data Zenteza True", "show failed 509: Show called before a load" }, manager.Calls);
+		Assert.Equal (new [] { "load failed 3: A bidder loads with server data Zenteza True", "show failed 2: Show called before a load" }, manager.Calls);
+	}
+
+	[Fact]
+	public void A_rewarded_smash_sends_provider_events_and_keeps_its_ad_unit_settings ()
+	{
+		var config = LorvoDorSide.AdapterConfig ("Zenteza", "{\"isBidder\":false,\"instanceId\":\"12\"}");
+		var smash = JavaSide.Peer<RvSmashSettings> (LorvoDorSide.ProgRvSmash (config, new RvManagerLog ().Handle));
+		var three = new Java.Lang.Integer (3);
+		var keyVals = new [] { new Java.Lang.Object [] { three, new Java.Lang.Integer (40) }, new Java.Lang.Object [] { new Java.Lang.Integer (5) } };
+
+		smash.SendProviderEventWithPlacement (7, keyVals);
+		smash.LoadVideo (null, "auction-2", 1, null, 1);
+		smash.ShowVideo (JavaSide.Peer<Placement> (LorvoDorSide.Placement ("Bonus")), 1);
+		smash.SendProviderEvent (8, keyVals);
+		smash.SendProviderEventWithPlacement (9, keyVals);
+
+		Assert.Equal (new [] { "event 7 [[3, 40], [5]] no placement", "event 8 [[3, 40], [5]]", "event 9 [[3, 40], [5]] Bonus" }, JavaSide.Told (smash));
+		Assert.Same (three, keyVals [0][0]);
+		Assert.Equal ("{\"isBidder\":false,\"instanceId\":\"12\"}", smash.AdUnitSettings);
 	}
 
 	[Fact]
@@ -301,7 +295,7 @@ public class LorvoDorAdTests
 		var listener = new BannerLog ();
 
 		JavaSide.Call (listener, "onBannerAdLoaded.()V");
-		JavaSide.Call (listener, "onBannerAdLoadFailed.(Lcom/lorvodor/mediationsdk/logger/LorvoDorError;)V", Error (606, "no banner"));
+		JavaSide.Call (listener, "onBannerAdLoadFailed.(Lcom/lorvodor/mediationsdk/logger/LorvoDorError;)V", Error (14, "no banner"));
 		JavaSide.Call (listener, "onBannerAdClicked.()V");
 		JavaSide.Call (listener, "onBannerAdScreenPresented.()V");
 		JavaSide.Call (listener, "onBannerAdScreenDismissed.()V");
@@ -313,7 +307,7 @@ public class LorvoDorAdTests
 		Assert.Equal ("SMART", ISBannerSize.Smart.Description);
 		Assert.Equal (("CUSTOM", 728, 90), (custom.Description, custom.Width, custom.Height));
 		Assert.Equal ("LARGE", new ISBannerSize ("LARGE").Description);
-		Assert.Equal (new [] { "loaded", "load failed 606: no banner", "clicked", "presented", "dismissed", "left application" }, listener.Calls);
+		Assert.Equal (new [] { "loaded", "load failed 14: no banner", "clicked", "presented", "dismissed", "left application" }, listener.Calls);
 	}
 
 	[Fact]

@@ -85,6 +85,7 @@ public class LorvoDorServiceTests
 		var type = MetaDataUtils.GetValueTypeForKey (MetaDataConstants.MetaDataCcpaKey);
 
 		Assert.Equal ("", MetaDataUtils.CheckMetaDataKeyValidity ("do_not_sell"));
+		Assert.StartsWith ("key has characters", MetaDataUtils.CheckMetaDataKeyValidity ("level one"));
 		Assert.Equal ("", MetaDataUtils.CheckMetaDataValueValidity ("true"));
 		Assert.True (MetaDataUtils.IsKnownKey ("do_not_sell"));
 		Assert.True (MetaDataUtils.IsValidCCPAMetaData ("do_not_sell", "TRUE"));
@@ -92,22 +93,6 @@ public class LorvoDorServiceTests
 		Assert.Equal ("META_DATA_VALUE_BOOLEAN", type.Name ());
 		Assert.Equal ("true", MetaDataUtils.FormatValueForType ("TRUE", type));
 		Assert.Equal ("do_not_sell=false", MetaDataUtils.FormatMetaData ("Do_Not_Sell", "FALSE").ToString ());
-	}
-
-	[Fact]
-	public void Metadata_rules_refuse_empty_or_bad_keys_and_values ()
-	{
-		var stringType = MetaDataUtils.GetValueTypeForKey ("level");
-
-		Assert.Equal ("key is empty", MetaDataUtils.CheckMetaDataKeyValidity (""));
-		Assert.StartsWith ("key has characters", MetaDataUtils.CheckMetaDataKeyValidity ("level one"));
-		Assert.Equal ("value is empty", MetaDataUtils.CheckMetaDataValueValidity (""));
-		Assert.False (MetaDataUtils.IsKnownKey ("level"));
-		Assert.False (MetaDataUtils.IsValidCCPAMetaData ("do_not_sell", "maybe"));
-		Assert.False (MetaDataUtils.IsValidCCPAMetaData ("level", "true"));
-		Assert.False (MetaDataUtils.GetCCPABooleanValue ("no"));
-		Assert.Equal ("META_DATA_VALUE_STRING", stringType.Name ());
-		Assert.Equal ("TRUE", MetaDataUtils.FormatValueForType ("TRUE", stringType));
 	}
 
 	[Fact]

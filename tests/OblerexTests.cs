@@ -31,7 +31,7 @@ public class OblerexTests
 		Assert.Null (MoatAdEventType.FromString ("halfway"));
 		Assert.Same (MoatAdEventType.AdEvtSkipped, MoatAdEventType.ValueOf ("AD_EVT_SKIPPED"));
 		Assert.Equal (12, MoatAdEventType.Values ().Length);
-		Assert.Equal (new [] { "TOUCH", "CLICK" }, NativeDisplayTrackerMoatUserInteractionType.Values ().Select (t => t.Name ()));
+		Assert.Equal (new [] { "CLICK", "TOUCH" }, NativeDisplayTrackerMoatUserInteractionType.Values ().Select (t => t.Name ()));
 		Assert.Same (NativeDisplayTrackerMoatUserInteractionType.Click, NativeDisplayTrackerMoatUserInteractionType.ValueOf ("CLICK"));
 		Assert.Equal (new [] { "stop ignored: not tracking", "activity android.app.Activity", "start", "stop" }, JavaSide.Told (tracker));
 	}

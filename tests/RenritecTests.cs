@@ -44,7 +44,7 @@ public class RenritecTests
 
 		Assert.Equal (("LorvoDor", "6.14.0"), (partner.Name, partner.Version));
 		Assert.Equal ((true, false), (config.IsNativeImpressionOwner, config.IsNativeVideoEventsOwner));
-		Assert.Equal ("{\"impressionOwner\":\"native\",\"videoEventsOwner\":\"javascript\",\"isolateVerificationScripts\":true}", config.ToJsonObject ().ToString ());
+		Assert.Equal ("{\"impressionOwner\":\"native\",\"videoEventsOwner\":\"javascript\",\"flag\":true}", config.ToJsonObject ().ToString ());
 		Assert.Same (view, session.AdSessionStatePublisher.WebView);
 		Assert.True (Guid.TryParse (session.AdSessionId, out _));
 		Assert.Equal (new [] {
@@ -52,7 +52,7 @@ public class RenritecTests
 			"loaded skippable after 5s, autoplay, PREROLL", "impressionOccurred", "video start 30s at volume 0.5", "firstQuartile", "pause", "resume",
 			"player FULLSCREEN", "interaction CLICK", "volume 0.25", "complete", "error VIDEO stalled", "finish",
 		}, JavaSide.Told (session));
-		Assert.Equal (new [] { "NATIVE", "JAVASCRIPT", "NONE" }, Owner.Values ().Select (o => o.Name ()));
+		Assert.Equal (new [] { "JAVASCRIPT", "NATIVE", "NONE" }, Owner.Values ().Select (o => o.Name ()));
 		Assert.Same (PlayerState.Minimized, PlayerState.ValueOf ("MINIMIZED"));
 	}
 

@@ -115,6 +115,12 @@ sealed class ValidationLog : Recorder, SDKDownloadClient.IValidationCheck
 	public void ValidateAppPresenceInMarket (bool p0) => Log ($"in market {p0}");
 }
 
+/// <summary>A caller's download client, reaching the protected validation request.</summary>
+sealed class MarketClient (string package) : SDKDownloadClient (package)
+{
+	public void Validate (string market) => SendValidation (market);
+}
+
 sealed class VerificationLog : Recorder, IDownloadStrategyVerificationCallback
 {
 	public void OnResult (bool p0) => Log ($"available {p0}");
@@ -161,6 +167,7 @@ public class ZentezaTests
 		SdkFacade.SetHeaderBiddingCallback (bids);
 
 		SdkFacade.Init ("app-123", activity, init);
+		SdkFacade.LoadAd ("MAIN_MENU", load);
 		SdkFacade.Init ("app-123", activity, init, publisher);
 		SdkFacade.Init (new [] { "BONUS" }, "app-123", activity, init);
 		SdkFacade.Init (new [] { "LEVEL_END", "REWARDED" }, "app-123", activity, init, publisher);
@@ -182,10 +189,10 @@ public class ZentezaTests
 		Assert.True (SdkFacade.CloseFlexViewAd ("LEVEL_END"));
 		Assert.False (SdkFacade.CloseFlexViewAd ("REWARDED"));
 		Assert.Equal (new [] { "init", "init", "init", "init" }, init.Calls);
-		Assert.Equal (new [] { "loaded LEVEL_END", "loaded REWARDED", "loaded LEVEL_END" }, load.Calls);
+		Assert.Equal (new [] { "loaded MAIN_MENU", "loaded LEVEL_END", "loaded REWARDED", "loaded LEVEL_END" }, load.Calls);
 		Assert.Equal (new [] { "start LEVEL_END", "end LEVEL_END completed True clicked False", "start REWARDED", "end REWARDED completed True clicked False", "start LEVEL_END" }, play.Calls);
-		Assert.Equal (new [] { "token LEVEL_END", "available LEVEL_END True", "token REWARDED", "available REWARDED True", "token LEVEL_END", "available LEVEL_END True" }, bids.Calls);
-		Assert.Equal (3, bids.Tokens.Distinct ().Count ());
+		Assert.Equal (new [] { "token MAIN_MENU", "available MAIN_MENU True", "token LEVEL_END", "available LEVEL_END True", "token REWARDED", "available REWARDED True", "token LEVEL_END", "available LEVEL_END True" }, bids.Calls);
+		Assert.Equal (4, bids.Tokens.Distinct ().Count ());
 	}
 
 	[Fact]
@@ -217,13 +224,15 @@ public class ZentezaTests
 
 		SdkFacade.Init ("", new Activity (), init);
 		SdkFacade.LoadAd ("LEVEL_END", load);
+		SdkFacade.Init ("app-123", new Activity (), init);
+		SdkFacade.LoadAd ("", load);
 		InitWith ("LEVEL_END");
 		SdkFacade.LoadAd ("UNKNOWN", load);
 		SdkFacade.PlayAd ("LEVEL_END", new AdConfig (), play);
 		var native = SdkFacade.GetNativeAd ("LEVEL_END", play);
 
-		Assert.Equal (new [] { "init failed: An app id and a context are needed" }, init.Calls);
-		Assert.Equal (new [] { "load failed LEVEL_END: Zenteza is not initialized", "load failed UNKNOWN: Placement UNKNOWN is not valid" }, load.Calls);
+		Assert.Equal (new [] { "init failed: An app id and a context are needed", "init" }, init.Calls);
+		Assert.Equal (new [] { "load failed LEVEL_END: Zenteza is not initialized", "load failed : Placement  is not valid", "load failed UNKNOWN: Placement UNKNOWN is not valid" }, load.Calls);
 		Assert.Equal (new [] { "play failed LEVEL_END: Placement LEVEL_END is not loaded", "play failed LEVEL_END: Placement LEVEL_END is not loaded" }, play.Calls);
 		Assert.Null (native);
 	}
@@ -380,14 +389,15 @@ public class ZentezaTests
 		var adapter = new DirectDownloadAdapter (publisher, "com.example.game");
 		var client = adapter.SdkDownloadClient;
 		var strategy = new DirectDownloadStrategy (publisher);
+		var market = new MarketClient ("com.example.game");
 
 		client.SetInstallStatusCheck (install);
-		client.SetAppMarketValidation (validation);
+		market.SetAppMarketValidation (validation);
 		client.InstallStatusRequest ();
 		client.SendDownloadRequest ();
 		client.InstallStatusRequest ();
-		JavaSide.Call (client, "sendValidation.(Ljava/lang/String;)V", "com.example.game");
-		JavaSide.Call (client, "sendValidation.(Ljava/lang/String;)V", "com.other.game");
+		market.Validate ("com.example.game");
+		market.Validate ("com.other.game");
 		client.SendADDisplayingNotify (true, DirectDownloadAdapter.CONTRACT_TYPE.Cpi);
 		client.SendOpenPackageRequest ();
 		strategy.IsApplicationAvailable ("com.example.game", verification);
@@ -398,7 +408,7 @@ public class ZentezaTests
 		Assert.Equal (new [] { "in market True", "in market False" }, validation.Calls);
 		Assert.Equal (new [] { "displaying CPI over 80% True", "open com.example.game" }, JavaSide.Told (client));
 		Assert.Equal (new [] { "available True", "available False" }, verification.Calls);
-		Assert.Equal (new [] { "CPI", "CPM", "CPCV" }, DirectDownloadAdapter.CONTRACT_TYPE.Values ().Select (c => c.Name ()));
+		Assert.Equal (new [] { "CPCV", "CPI", "CPM" }, DirectDownloadAdapter.CONTRACT_TYPE.Values ().Select (c => c.Name ()));
 	}
 
 	[Fact]

@@ -369,9 +369,18 @@ public static partial class Jvm
 		JObject o => o,
 		string s => Str (s),
 		IJavaObject p => Deref (p.Handle),
+		System.Array a => NewArray (a),
 		bool or int or long or float or double => Box (value),
 		_ => throw new ArgumentException ($"No Java form for {value.GetType ()}."),
 	};
+
+	/// <summary>A Java array of the C# array's element type; an array of arrays holds Java arrays.</summary>
+	public static JObject NewArray (System.Array array)
+	{
+		var o = New (JNIEnv.Descriptor (array.GetType ()));
+		o.Value = array.GetType ().GetElementType ()!.IsPrimitive ? array.Clone () : array.Cast<object?> ().Select (ToJava).ToArray ();
+		return o;
+	}
 
 	public static JObject Box (object value)
 	{
@@ -392,6 +401,8 @@ public static partial class Jvm
 			return o.Value as string;
 		if (type.IsPrimitive)
 			return Convert.ChangeType (o.Value, type);
+		if (type.IsArray)
+			return JNIEnv.GetArray (o.Handle, JniHandleOwnership.DoNotTransfer, type.GetElementType ()!);
 		if (type == typeof (object))
 			return o.Value as string ?? Peer (o.Handle, typeof (Java.Lang.Object));
 		return Peer (o.Handle, type);

@@ -124,20 +124,13 @@ public static class JNIEnv
 			Jvm.Construct (o, o.Class, signature, Jvm.Args (signature, p));
 	}
 
-	static string Descriptor (Type t) => Type.GetTypeCode (t) switch {
+	internal static string Descriptor (Type t) => t.IsArray ? "[" + Descriptor (t.GetElementType ()!) : Type.GetTypeCode (t) switch {
 		TypeCode.Boolean => "Z", TypeCode.SByte or TypeCode.Byte => "B", TypeCode.Char => "C", TypeCode.Int16 => "S",
 		TypeCode.Int32 => "I", TypeCode.Int64 => "J", TypeCode.Single => "F", TypeCode.Double => "D",
 		TypeCode.String => "Ljava/lang/String;", _ => $"L{StandIn.Bridge.JavaName (t)};",
 	};
 
-	public static IntPtr NewArray<T> (T []? array)
-	{
-		if (array == null)
-			return IntPtr.Zero;
-		var o = Jvm.New ("[" + Descriptor (typeof (T)));
-		o.Value = typeof (T).IsPrimitive ? array.Clone () : array.Select (e => Jvm.ToJava (e)).ToArray ();
-		return o.Handle;
-	}
+	public static IntPtr NewArray<T> (T []? array) => array == null ? IntPtr.Zero : Jvm.NewArray (array).Handle;
 
 	public static Array? GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 	{

@@ -47,6 +47,7 @@ public static partial class Jvm
 	const string LdError = "Lcom/lorvodor/mediationsdk/logger/LorvoDorError;";
 	const string LdPlacement = "Lcom/lorvodor/mediationsdk/model/Placement;";
 
+	/// <summary>An error of the stand-in's own: 1 no instance id, 2 no load before a show, 3 a bidder with no server data.</summary>
 	static JObject LdErr (int code, string message) => Create (Md + "logger/LorvoDorError", "(ILjava/lang/String;)V", code, message);
 
 	static long Elapsed (JObject smash) => (long) Stopwatch.GetElapsedTime ((long) (smash ["loadStart"] ?? Stopwatch.GetTimestamp ())).TotalMilliseconds;
@@ -190,13 +191,13 @@ public static partial class Jvm
 			.M (ready + ".()Z", (o, a) => o ["ready"] is true)
 			.V (load + ".()V", (o, a) => {
 				if (string.IsNullOrEmpty (Text (o ["instanceId"])))
-					Call (o, $"on{kind}{(kind == "Interstitial" ? "Ad" : "")}LoadFailed.({LdError})V", LdErr (509, "No ads to show"));
+					Call (o, $"on{kind}{(kind == "Interstitial" ? "Ad" : "")}LoadFailed.({LdError})V", LdErr (1, "No instance id to load"));
 				else
 					Call (o, kind == "Interstitial" ? "onInterstitialAdReady.()V" : "onRewardedVideoLoadSuccess.()V");
 			})
 			.V (show + ".()V", (o, a) => {
 				if (o ["ready"] is not true) {
-					Call (o, $"on{kind}AdShowFailed.({LdError})V", LdErr (509, "Show called before a load"));
+					Call (o, $"on{kind}AdShowFailed.({LdError})V", LdErr (2, "Show called before a load"));
 					return;
 				}
 				o ["ready"] = false;
@@ -229,6 +230,11 @@ public static partial class Jvm
 			.M ("isBidder.()Z", (o, a) => (bool?) Json (o ["settings"]) ["isBidder"] ?? false)
 			.M ("getMaxAdsPerSession.()I", (o, a) => (int?) Json (o ["settings"]) ["maxAdsPerSession"] ?? 99);
 
+		void Configure (JObject smash, object? adapterConfig)
+		{
+			smash ["mAdapterConfig"] = adapterConfig;
+			smash ["mAdUnitSettings"] = Invoke ((JObject) adapterConfig!, "getAdUnitSetings.()Lorg/json/JSONObject;");
+		}
 		object? FromConfig (JObject smash, string id) => Invoke ((JObject) smash ["mAdapterConfig"]!, id);
 		Define (Md + "ProgSmash")
 			.Field ($"mAdapterConfig.{config}", "mAdUnitSettings.Lorg/json/JSONObject;")
@@ -255,18 +261,18 @@ public static partial class Jvm
 		string il = $"L{Md}ProgIsManagerListener;", ism = $"L{Md}ProgIsSmash;";
 		void ToIs (JObject o, string id, params object?[] args) => Call ((JObject) o ["listener"]!, id, args);
 		Define (Md + "ProgIsSmash").Extends (Md + "ProgSmash")
-			.Ctor ($"({config}{il})V", (o, a) => { o ["mAdapterConfig"] = a [0]; o ["listener"] = a [1]; State (o, "NO_INIT"); })
+			.Ctor ($"({config}{il})V", (o, a) => { Configure (o, a [0]); o ["listener"] = a [1]; State (o, "NO_INIT"); })
 			.V ("loadInterstitial.(Ljava/lang/String;)V", (o, a) => {
 				State (o, "LOAD_IN_PROGRESS");
 				o ["loadStart"] = Stopwatch.GetTimestamp ();
 				if (a [0] == null && (bool) FromConfig (o, "isBidder.()Z")!)
-					Call (o, $"onInterstitialAdLoadFailed.({LdError})V", LdErr (1058, "A bidder loads with server data"));
+					Call (o, $"onInterstitialAdLoadFailed.({LdError})V", LdErr (3, "A bidder loads with server data"));
 				else
 					Call (o, "onInterstitialAdReady.()V");
 			})
 			.V ("showInterstitial.()V", (o, a) => {
 				if (!Is (o, "LOADED")) {
-					Call (o, $"onInterstitialAdShowFailed.({LdError})V", LdErr (509, "Show called before a load"));
+					Call (o, $"onInterstitialAdShowFailed.({LdError})V", LdErr (2, "Show called before a load"));
 					return;
 				}
 				State (o, "INIT_SUCCESS");
@@ -280,18 +286,18 @@ public static partial class Jvm
 			.V ($"onInterstitialAdShowFailed.({LdError})V", (o, a) => ToIs (o, $"onInterstitialAdShowFailed.({LdError}{ism})V", a [0], o));
 		foreach (var step in new [] { "Opened", "ShowSucceeded", "Visible", "Clicked", "Closed" })
 			classes [Md + "ProgIsSmash"].V ($"onInterstitialAd{step}.()V", (o, a) => ToIs (o, $"onInterstitialAd{step}.({ism})V", o));
-		Define (Md + "ProgIsSmash$SMASH_STATE").Enum ("NO_INIT", "INIT_IN_PROGRESS", "INIT_SUCCESS", "LOAD_IN_PROGRESS", "LOADED", "LOAD_FAILED");
+		Define (Md + "ProgIsSmash$SMASH_STATE").Enum ("INIT_IN_PROGRESS", "INIT_SUCCESS", "LOADED", "LOAD_FAILED", "LOAD_IN_PROGRESS", "NO_INIT");
 
 		string rl = $"L{Md}ProgRvManagerListener;", rvm = $"L{Md}ProgRvSmash;";
 		void ToRv (JObject o, string id, params object?[] args) => Call ((JObject) o ["listener"]!, id, args);
 		var rv = Define (Md + "ProgRvSmash").Extends (Md + "ProgSmash")
-			.Ctor ($"({config}{rl})V", (o, a) => { o ["mAdapterConfig"] = a [0]; o ["listener"] = a [1]; State (o, "NO_INIT"); })
+			.Ctor ($"({config}{rl})V", (o, a) => { Configure (o, a [0]); o ["listener"] = a [1]; State (o, "NO_INIT"); })
 			.V ("loadVideo.(Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;I)V", (o, a) => {
 				State (o, "LOAD_IN_PROGRESS");
 				o ["auctionId"] = a [1];
 				o ["loadStart"] = Stopwatch.GetTimestamp ();
 				if (a [0] == null && (bool) FromConfig (o, "isBidder.()Z")!)
-					Call (o, $"onRewardedVideoLoadFailed.({LdError})V", LdErr (1058, "A bidder loads with server data"));
+					Call (o, $"onRewardedVideoLoadFailed.({LdError})V", LdErr (3, "A bidder loads with server data"));
 				else
 					Call (o, "onRewardedVideoLoadSuccess.()V");
 			})
@@ -299,7 +305,7 @@ public static partial class Jvm
 			.V ("unloadVideo.()V", (o, a) => State (o, "NOT_LOADED"))
 			.V ($"showVideo.({LdPlacement}I)V", (o, a) => {
 				if (!Is (o, "LOADED")) {
-					Call (o, $"onRewardedVideoAdShowFailed.({LdError})V", LdErr (509, "Show called before a load"));
+					Call (o, $"onRewardedVideoAdShowFailed.({LdError})V", LdErr (2, "Show called before a load"));
 					return;
 				}
 				State (o, "SHOW_IN_PROGRESS");
@@ -308,8 +314,9 @@ public static partial class Jvm
 					Call (o, $"onRewardedVideoAd{step}.()V");
 			})
 			.V ("reportShowChance.(ZI)V", (o, a) => Calls (o).Add ($"showChance {a [0]} {a [1]}"))
-			.V ("sendProviderEvent.(I[[Ljava/lang/Object;)V", (o, a) => Calls (o).Add ($"event {a [0]}"))
-			.V ("sendProviderEventWithPlacement.(I[[Ljava/lang/Object;)V", (o, a) => Calls (o).Add ($"event {a [0]} {Text (Invoke ((JObject) o ["placement"]!, "toString.()Ljava/lang/String;"))}"))
+			.V ("sendProviderEvent.(I[[Ljava/lang/Object;)V", (o, a) => Calls (o).Add ($"event {a [0]} {Deep (a [1])}"))
+			.V ("sendProviderEventWithPlacement.(I[[Ljava/lang/Object;)V", (o, a) => Calls (o).Add (
+				$"event {a [0]} {Deep (a [1])} {(o ["placement"] is JObject p ? Text (Invoke (p, "toString.()Ljava/lang/String;")) : "no placement")}"))
 			.V ("onRewardedVideoLoadSuccess.()V", (o, a) => { State (o, "LOADED"); ToRv (o, $"onLoadSuccess.({rvm}Ljava/lang/String;)V", o, o ["auctionId"]); })
 			.V ($"onRewardedVideoLoadFailed.({LdError})V", (o, a) => { State (o, "NOT_LOADED"); ToRv (o, $"onLoadError.({rvm}Ljava/lang/String;)V", o, o ["auctionId"]); })
 			.V ("onRewardedVideoInitSuccess.()V", (o, a) => State (o, "NOT_LOADED"))
@@ -322,8 +329,16 @@ public static partial class Jvm
 			rv.V ($"onRewardedVideoAd{step}.()V", (o, a) => ToRv (o, $"onRewardedVideoAd{step}.({rvm})V", o));
 		foreach (var step in new [] { "Rewarded", "Clicked" })
 			rv.V ($"onRewardedVideoAd{step}.()V", (o, a) => ToRv (o, $"onRewardedVideoAd{step}.({rvm}{LdPlacement})V", o, o ["placement"]));
-		Define (Md + "ProgRvSmash$SMASH_STATE").Enum ("NO_INIT", "INIT_IN_PROGRESS", "NOT_LOADED", "LOAD_IN_PROGRESS", "LOADED", "SHOW_IN_PROGRESS");
+		Define (Md + "ProgRvSmash$SMASH_STATE").Enum ("INIT_IN_PROGRESS", "LOADED", "LOAD_IN_PROGRESS", "NOT_LOADED", "NO_INIT", "SHOW_IN_PROGRESS");
 	}
+
+	/// <summary>A value as Java's Arrays.deepToString writes it.</summary>
+	static string Deep (object? value) => value switch {
+		JObject { Value: object?[] items } => $"[{string.Join (", ", items.Select (Deep))}]",
+		JObject { Value: bool b } => b ? "true" : "false",
+		JObject { Value: { } v } => Convert.ToString (v, System.Globalization.CultureInfo.InvariantCulture)!,
+		_ => value?.ToString () ?? "null",
+	};
 
 	public static JObject Map (Dictionary<string, object?> entries)
 	{

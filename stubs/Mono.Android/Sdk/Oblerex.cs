@@ -24,8 +24,8 @@ public static partial class Jvm
 			});
 
 		// Each event type has a text name of its own: its constant name after AD_EVT_, in camel case.
-		string[] types = { "AD_EVT_START", "AD_EVT_FIRST_QUARTILE", "AD_EVT_MID_POINT", "AD_EVT_THIRD_QUARTILE", "AD_EVT_COMPLETE", "AD_EVT_PAUSED",
-			"AD_EVT_PLAYING", "AD_EVT_STOPPED", "AD_EVT_SKIPPED", "AD_EVT_VOLUME_CHANGE", "AD_EVT_ENTER_FULLSCREEN", "AD_EVT_EXIT_FULLSCREEN" };
+		string[] types = { "AD_EVT_COMPLETE", "AD_EVT_ENTER_FULLSCREEN", "AD_EVT_EXIT_FULLSCREEN", "AD_EVT_FIRST_QUARTILE", "AD_EVT_MID_POINT", "AD_EVT_PAUSED",
+			"AD_EVT_PLAYING", "AD_EVT_SKIPPED", "AD_EVT_START", "AD_EVT_STOPPED", "AD_EVT_THIRD_QUARTILE", "AD_EVT_VOLUME_CHANGE" };
 		static string TextName (string constant) => string.Concat (constant ["AD_EVT_".Length..].ToLowerInvariant ().Split ('_')
 			.Select ((w, i) => i == 0 ? w : char.ToUpperInvariant (w [0]) + w [1..]));
 		Define (Ob + "MoatAdEventType").Enum (types)
@@ -41,7 +41,7 @@ public static partial class Jvm
 			.Static ("VOLUME_UNMUTED.Ljava/lang/Double;", () => Box (1.0))
 			.M ("toString.()Ljava/lang/String;", (o, a) => FormattableString.Invariant (
 				$"{((JObject) o ["type"]!) ["name"]} at {(o ["position"] is JObject p ? $"{p.Value}ms" : "no position")}{(o ["volume"] is JObject v ? $", volume {v.Value}" : "")}"));
-		Define (Ob + "NativeDisplayTracker$MoatUserInteractionType").Enum ("TOUCH", "CLICK");
+		Define (Ob + "NativeDisplayTracker$MoatUserInteractionType").Enum ("CLICK", "TOUCH");
 
 		Define (Ob + "WebViewTracker").Implements (Ob + "WebAdTracker")
 			.Keeps ("(Landroid/webkit/WebView;)V", "webView")

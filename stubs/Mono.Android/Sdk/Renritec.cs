@@ -12,12 +12,12 @@ public static partial class Jvm
 
 	static partial void DefineRenritec ()
 	{
-		Define (Om + "Owner").Enum ("NATIVE", "JAVASCRIPT", "NONE");
+		Define (Om + "Owner").Enum ("JAVASCRIPT", "NATIVE", "NONE");
 		Define (Om + "ErrorType").Enum ("GENERIC", "VIDEO");
 		Define (Om + "AdSessionContextType").Enum ("HTML", "NATIVE");
 		Define (Om + "video/InteractionType").Enum ("CLICK", "INVITATION_ACCEPTED");
-		Define (Om + "video/PlayerState").Enum ("MINIMIZED", "COLLAPSED", "NORMAL", "EXPANDED", "FULLSCREEN");
-		Define (Om + "video/Position").Enum ("PREROLL", "MIDROLL", "POSTROLL", "STANDALONE");
+		Define (Om + "video/PlayerState").Enum ("COLLAPSED", "EXPANDED", "FULLSCREEN", "MINIMIZED", "NORMAL");
+		Define (Om + "video/Position").Enum ("MIDROLL", "POSTROLL", "PREROLL", "STANDALONE");
 
 		Define (Om + "Partner")
 			.S ($"createPartner.(Ljava/lang/String;Ljava/lang/String;)L{Om}Partner;", a => {
@@ -40,14 +40,14 @@ public static partial class Jvm
 			});
 
 		string owner = $"L{Om}Owner;";
-		object? Configuration (object?[] a, bool isolate)
+		object? Configuration (object?[] a, bool flag)
 		{
 			if (a [0] is not JObject impression || (string) impression ["name"]! == "NONE")
 				throw Throw ("java/lang/IllegalArgumentException", "Impression owner is none");
 			var config = New (Om + "AdSessionConfiguration");
 			config ["impressionOwner"] = impression;
 			config ["videoEventsOwner"] = a [1] ?? GetStatic (Om + "Owner", "NONE." + owner);
-			config ["isolate"] = isolate;
+			config ["flag"] = flag;
 			return config;
 		}
 		bool Native (JObject config, string field) => (string) ((JObject) config [field]!) ["name"]! == "NATIVE";
@@ -59,7 +59,7 @@ public static partial class Jvm
 			.M ("toJsonObject.()Lorg/json/JSONObject;", (o, a) => NewJson (new JsonObject {
 				["impressionOwner"] = ((string) ((JObject) o ["impressionOwner"]!) ["name"]!).ToLowerInvariant (),
 				["videoEventsOwner"] = ((string) ((JObject) o ["videoEventsOwner"]!) ["name"]!).ToLowerInvariant (),
-				["isolateVerificationScripts"] = (bool) o ["isolate"]!,
+				["flag"] = (bool) o ["flag"]!,
 			}));
 
 		// The session: the library's own subclass of the abstract AdSession.

@@ -1,5 +1,6 @@
 // Stand-in for the Java side of the Zenteza ad SDK (not the real SDK): a plain ad network with no
-// network. Placements are known from the init that names them; a load makes a placement playable,
+// network. Placements are known from the init that names them (any non-empty id when it names none,
+// as the server's config would give them); a load makes a placement playable,
 // a play uses the load up; files stay under the folders that the caller hands over.
 using System.Text;
 using System.Text.Json.Nodes;
@@ -103,7 +104,8 @@ public static partial class Jvm
 				Call (failed, $"onError.({Throwable})V", Exception ("java/lang/IllegalArgumentException", "An app id and a context are needed"));
 			return null;
 		}
-		// A new session: the placements named, none loaded yet.
+		// A new session: the placements named, none loaded yet; with none named, any id stands for the app's config.
+		Zenteza ["anyPlacement"] = Items (placements).Count == 0;
 		var known = Set (Zenteza, "placements");
 		lock (known) {
 			known.Clear ();
@@ -122,7 +124,7 @@ public static partial class Jvm
 	{
 		if (Zenteza ["initialized"] is not true)
 			return "Zenteza is not initialized";
-		if (!Set (Zenteza, "placements").Contains (id))
+		if (Zenteza ["anyPlacement"] is true ? id.Length == 0 : !Set (Zenteza, "placements").Contains (id))
 			return $"Placement {id} is not valid";
 		return loaded && !Set (Zenteza, "loaded").Contains (id) ? $"Placement {id} is not loaded" : null;
 	}

@@ -131,8 +131,8 @@ public static partial class Jvm
 	static void DefineNetwork ()
 	{
 		const string client = Zw + "network/ZentezaApiClient";
-		Define (client + "$WrapperFramework").Enum ("none", "admob", "air", "cocos2dx", "corona", "dfp", "heyzap", "marmalade", "mopub", "unity",
-			"fyber", "lorvodor", "upsight", "appodeal", "aerserv", "adtoapp", "tapdaq");
+		Define (client + "$WrapperFramework").Enum ("admob", "adtoapp", "aerserv", "air", "appodeal", "cocos2dx", "corona", "dfp", "fyber",
+			"heyzap", "lorvodor", "marmalade", "mopub", "none", "tapdaq", "unity", "upsight");
 		Define (client)
 			.S ($"init.(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;L{Zw}Storage;)V", a => {
 				var state = Single (client);
@@ -197,7 +197,7 @@ public static partial class Jvm
 	static void DefineDirectDownload ()
 	{
 		const string adapter = Zw + "DirectDownloadAdapter", sdk = Zw + "SDKDownloadClient";
-		Define (adapter + "$CONTRACT_TYPE").Enum ("CPI", "CPM", "CPCV");
+		Define (adapter + "$CONTRACT_TYPE").Enum ("CPCV", "CPI", "CPM");
 		Define (adapter)
 			.Ctor ($"(L{Zw}PublisherDirectDownload;Ljava/lang/String;)V", (o, a) => {
 				o ["publisher"] = a [0];
