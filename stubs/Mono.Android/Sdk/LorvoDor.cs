@@ -335,9 +335,8 @@ public static partial class Jvm
 	/// <summary>A value as Java's Arrays.deepToString writes it.</summary>
 	static string Deep (object? value) => value switch {
 		JObject { Value: object?[] items } => $"[{string.Join (", ", items.Select (Deep))}]",
-		JObject { Value: bool b } => b ? "true" : "false",
-		JObject { Value: { } v } => Convert.ToString (v, System.Globalization.CultureInfo.InvariantCulture)!,
-		_ => value?.ToString () ?? "null",
+		JObject o => Text (Invoke (o, "toString.()Ljava/lang/String;"))!,
+		_ => "null",
 	};
 
 	public static JObject Map (Dictionary<string, object?> entries)

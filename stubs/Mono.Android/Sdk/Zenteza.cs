@@ -104,8 +104,7 @@ public static partial class Jvm
 				Call (failed, $"onError.({Throwable})V", Exception ("java/lang/IllegalArgumentException", "An app id and a context are needed"));
 			return null;
 		}
-		// A new session: the placements named, none loaded yet; with none named, any id stands for the app's config.
-		Zenteza ["anyPlacement"] = Items (placements).Count == 0;
+		// A new session: the placements named, none loaded yet.
 		var known = Set (Zenteza, "placements");
 		lock (known) {
 			known.Clear ();
@@ -124,7 +123,8 @@ public static partial class Jvm
 	{
 		if (Zenteza ["initialized"] is not true)
 			return "Zenteza is not initialized";
-		if (Zenteza ["anyPlacement"] is true ? id.Length == 0 : !Set (Zenteza, "placements").Contains (id))
+		// With none named, any id stands for the app's config.
+		if (Set (Zenteza, "placements") is { Count: > 0 } named ? !named.Contains (id) : id.Length == 0)
 			return $"Placement {id} is not valid";
 		return loaded && !Set (Zenteza, "loaded").Contains (id) ? $"Placement {id} is not loaded" : null;
 	}
