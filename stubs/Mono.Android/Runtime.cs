@@ -1,7 +1,7 @@
 // Stand-in for Xamarin.Android's Android.Runtime (not the real Mono.Android): the members that the
 // bindings call, working on the stand-in Java heap of StandIn.Jvm.
 using System.Collections;
-using System.Runtime.InteropServices;
+using Java.Interop;
 using StandIn;
 
 namespace Android.Runtime;
@@ -37,25 +37,17 @@ public interface IJavaObject
 	IntPtr Handle { get; }
 }
 
-[StructLayout (LayoutKind.Explicit)]
 public struct JValue
 {
-	[FieldOffset (0)] bool z;
-	[FieldOffset (0)] int i;
-	[FieldOffset (0)] long j;
-	[FieldOffset (0)] float f;
-	[FieldOffset (0)] double d;
-	[FieldOffset (0)] IntPtr l;
+	readonly JniArgumentValue v;
 
-	public JValue (bool value) : this () => z = value;
-	public JValue (int value) : this () => i = value;
-	public JValue (long value) : this () => j = value;
-	public JValue (IntPtr value) : this () => l = value;
-	public JValue (IJavaObject? value) : this () => l = value?.Handle ?? IntPtr.Zero;
+	public JValue (bool value) => v = new (value);
+	public JValue (int value) => v = new (value);
+	public JValue (long value) => v = new (value);
+	public JValue (IntPtr value) => v = new (value);
+	public JValue (IJavaObject? value) => v = new (value?.Handle ?? IntPtr.Zero);
 
-	internal object Get (char kind) => kind switch {
-		'Z' => z, 'B' => (sbyte) i, 'C' => (char) i, 'S' => (short) i, 'I' => i, 'J' => j, 'F' => f, 'D' => d, _ => l,
-	};
+	internal object Get (char kind) => v.Get (kind);
 }
 
 public static class JNINativeWrapper

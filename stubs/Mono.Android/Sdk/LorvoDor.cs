@@ -258,8 +258,9 @@ public static partial class Jvm
 			.M ("isLoadingInProgress.()Z", (o, a) => Is (o, "LOAD_IN_PROGRESS"))
 			.M ("isReadyToShow.()Z", (o, a) => Is (o, "LOADED"));
 
+		// A smash reports to the manager listener that it was made with.
+		void ToListener (JObject o, string id, params object?[] args) => Call ((JObject) o ["listener"]!, id, args);
 		string il = $"L{Md}ProgIsManagerListener;", ism = $"L{Md}ProgIsSmash;";
-		void ToIs (JObject o, string id, params object?[] args) => Call ((JObject) o ["listener"]!, id, args);
 		Define (Md + "ProgIsSmash").Extends (Md + "ProgSmash")
 			.Ctor ($"({config}{il})V", (o, a) => { Configure (o, a [0]); o ["listener"] = a [1]; State (o, "NO_INIT"); })
 			.V ("loadInterstitial.(Ljava/lang/String;)V", (o, a) => {
@@ -279,17 +280,16 @@ public static partial class Jvm
 				foreach (var step in new [] { "Opened", "ShowSucceeded", "Visible", "Closed" })
 					Call (o, $"onInterstitialAd{step}.()V");
 			})
-			.V ("onInterstitialAdReady.()V", (o, a) => { State (o, "LOADED"); ToIs (o, $"onInterstitialAdReady.({ism}J)V", o, Elapsed (o)); })
-			.V ($"onInterstitialAdLoadFailed.({LdError})V", (o, a) => { State (o, "LOAD_FAILED"); ToIs (o, $"onInterstitialAdLoadFailed.({LdError}{ism}J)V", a [0], o, Elapsed (o)); })
-			.V ("onInterstitialInitSuccess.()V", (o, a) => { State (o, "INIT_SUCCESS"); ToIs (o, $"onInterstitialInitSuccess.({ism})V", o); })
-			.V ($"onInterstitialInitFailed.({LdError})V", (o, a) => { State (o, "NO_INIT"); ToIs (o, $"onInterstitialInitFailed.({LdError}{ism})V", a [0], o); })
-			.V ($"onInterstitialAdShowFailed.({LdError})V", (o, a) => ToIs (o, $"onInterstitialAdShowFailed.({LdError}{ism})V", a [0], o));
+			.V ("onInterstitialAdReady.()V", (o, a) => { State (o, "LOADED"); ToListener (o, $"onInterstitialAdReady.({ism}J)V", o, Elapsed (o)); })
+			.V ($"onInterstitialAdLoadFailed.({LdError})V", (o, a) => { State (o, "LOAD_FAILED"); ToListener (o, $"onInterstitialAdLoadFailed.({LdError}{ism}J)V", a [0], o, Elapsed (o)); })
+			.V ("onInterstitialInitSuccess.()V", (o, a) => { State (o, "INIT_SUCCESS"); ToListener (o, $"onInterstitialInitSuccess.({ism})V", o); })
+			.V ($"onInterstitialInitFailed.({LdError})V", (o, a) => { State (o, "NO_INIT"); ToListener (o, $"onInterstitialInitFailed.({LdError}{ism})V", a [0], o); })
+			.V ($"onInterstitialAdShowFailed.({LdError})V", (o, a) => ToListener (o, $"onInterstitialAdShowFailed.({LdError}{ism})V", a [0], o));
 		foreach (var step in new [] { "Opened", "ShowSucceeded", "Visible", "Clicked", "Closed" })
-			classes [Md + "ProgIsSmash"].V ($"onInterstitialAd{step}.()V", (o, a) => ToIs (o, $"onInterstitialAd{step}.({ism})V", o));
+			classes [Md + "ProgIsSmash"].V ($"onInterstitialAd{step}.()V", (o, a) => ToListener (o, $"onInterstitialAd{step}.({ism})V", o));
 		Define (Md + "ProgIsSmash$SMASH_STATE").Enum ("INIT_IN_PROGRESS", "INIT_SUCCESS", "LOADED", "LOAD_FAILED", "LOAD_IN_PROGRESS", "NO_INIT");
 
 		string rl = $"L{Md}ProgRvManagerListener;", rvm = $"L{Md}ProgRvSmash;";
-		void ToRv (JObject o, string id, params object?[] args) => Call ((JObject) o ["listener"]!, id, args);
 		var rv = Define (Md + "ProgRvSmash").Extends (Md + "ProgSmash")
 			.Ctor ($"({config}{rl})V", (o, a) => { Configure (o, a [0]); o ["listener"] = a [1]; State (o, "NO_INIT"); })
 			.V ("loadVideo.(Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;I)V", (o, a) => {
@@ -317,18 +317,18 @@ public static partial class Jvm
 			.V ("sendProviderEvent.(I[[Ljava/lang/Object;)V", (o, a) => Calls (o).Add ($"event {a [0]} {Deep (a [1])}"))
 			.V ("sendProviderEventWithPlacement.(I[[Ljava/lang/Object;)V", (o, a) => Calls (o).Add (
 				$"event {a [0]} {Deep (a [1])} {(o ["placement"] is JObject p ? Text (Invoke (p, "toString.()Ljava/lang/String;")) : "no placement")}"))
-			.V ("onRewardedVideoLoadSuccess.()V", (o, a) => { State (o, "LOADED"); ToRv (o, $"onLoadSuccess.({rvm}Ljava/lang/String;)V", o, o ["auctionId"]); })
-			.V ($"onRewardedVideoLoadFailed.({LdError})V", (o, a) => { State (o, "NOT_LOADED"); ToRv (o, $"onLoadError.({rvm}Ljava/lang/String;)V", o, o ["auctionId"]); })
+			.V ("onRewardedVideoLoadSuccess.()V", (o, a) => { State (o, "LOADED"); ToListener (o, $"onLoadSuccess.({rvm}Ljava/lang/String;)V", o, o ["auctionId"]); })
+			.V ($"onRewardedVideoLoadFailed.({LdError})V", (o, a) => { State (o, "NOT_LOADED"); ToListener (o, $"onLoadError.({rvm}Ljava/lang/String;)V", o, o ["auctionId"]); })
 			.V ("onRewardedVideoInitSuccess.()V", (o, a) => State (o, "NOT_LOADED"))
 			.V ($"onRewardedVideoInitFailed.({LdError})V", (o, a) => State (o, "NO_INIT"))
 			.V ("onRewardedVideoAvailabilityChanged.(Z)V", (o, a) => State (o, a [0] is true ? "LOADED" : "NOT_LOADED"))
 			.V ("onRewardedVideoAdVisible.()V", (o, a) => { })
-			.V ("onRewardedVideoAdClosed.()V", (o, a) => { State (o, "NOT_LOADED"); ToRv (o, $"onRewardedVideoAdClosed.({rvm})V", o); })
-			.V ($"onRewardedVideoAdShowFailed.({LdError})V", (o, a) => { State (o, "NOT_LOADED"); ToRv (o, $"onRewardedVideoAdShowFailed.({LdError}{rvm})V", a [0], o); });
+			.V ("onRewardedVideoAdClosed.()V", (o, a) => { State (o, "NOT_LOADED"); ToListener (o, $"onRewardedVideoAdClosed.({rvm})V", o); })
+			.V ($"onRewardedVideoAdShowFailed.({LdError})V", (o, a) => { State (o, "NOT_LOADED"); ToListener (o, $"onRewardedVideoAdShowFailed.({LdError}{rvm})V", a [0], o); });
 		foreach (var step in new [] { "Opened", "Started", "Ended" })
-			rv.V ($"onRewardedVideoAd{step}.()V", (o, a) => ToRv (o, $"onRewardedVideoAd{step}.({rvm})V", o));
+			rv.V ($"onRewardedVideoAd{step}.()V", (o, a) => ToListener (o, $"onRewardedVideoAd{step}.({rvm})V", o));
 		foreach (var step in new [] { "Rewarded", "Clicked" })
-			rv.V ($"onRewardedVideoAd{step}.()V", (o, a) => ToRv (o, $"onRewardedVideoAd{step}.({rvm}{LdPlacement})V", o, o ["placement"]));
+			rv.V ($"onRewardedVideoAd{step}.()V", (o, a) => ToListener (o, $"onRewardedVideoAd{step}.({rvm}{LdPlacement})V", o, o ["placement"]));
 		Define (Md + "ProgRvSmash$SMASH_STATE").Enum ("INIT_IN_PROGRESS", "LOADED", "LOAD_IN_PROGRESS", "NOT_LOADED", "NO_INIT", "SHOW_IN_PROGRESS");
 	}
 

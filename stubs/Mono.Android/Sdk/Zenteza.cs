@@ -232,14 +232,7 @@ public static partial class Jvm
 			.M ("equalsIgnoreAdvertisements.(Ljava/lang/Object;)Z", (o, a) => SameButAds (o, a [0]))
 			.M ("equals.(Ljava/lang/Object;)Z", (o, a) => SameButAds (o, a [0]) && Ads (o).SequenceEqual (Ads ((JObject) a [0]!)))
 			.M ("hashCode.()I", (o, a) => (Text (o ["id"]) ?? "").GetHashCode ())
-			.M ("toByteArray.()[B", (o, a) => Bytes (Encoding.UTF8.GetBytes (State (o).ToJsonString ())));
-	}
-
-	public static JObject Bytes (byte [] bytes)
-	{
-		var o = New ("[B");
-		o.Value = bytes;
-		return o;
+			.M ("toByteArray.()[B", (o, a) => NewArray (Encoding.UTF8.GetBytes (State (o).ToJsonString ())));
 	}
 
 	static List<string> Ads (JObject placement) => (List<string>) placement ["advertisementIds"]!;

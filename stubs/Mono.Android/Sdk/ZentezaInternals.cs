@@ -15,7 +15,7 @@ public static partial class Jvm
 	static void DefineZentezaInternals ()
 	{
 		string memorable = $"L{Zw}persistence/Memorable;", cls = "Ljava/lang/Class;";
-		JObject Read (string file, object? type) => Create ((string) ((JObject) type!).Value!, "([B)V", Bytes (System.IO.File.ReadAllBytes (file)));
+		JObject Read (string file, object? type) => Create ((string) ((JObject) type!).Value!, "([B)V", NewArray (System.IO.File.ReadAllBytes (file)));
 		bool Save (JObject persistor, JObject item)
 		{
 			var folder = Directory.CreateDirectory (Folder (persistor, item.Class)).FullName;
@@ -57,7 +57,7 @@ public static partial class Jvm
 			})
 			.V ($"migrateData.(II{cls}L{Zw}persistence/Persistor$Transformation;)V", (o, a) => {
 				foreach (var file in Stored (o, a [2]).ToList ())
-					if (Call ((JObject) a [3]!, "transform.(II[B)Ljava/lang/Object;", a [0], a [1], Bytes (System.IO.File.ReadAllBytes (file))) is JObject migrated)
+					if (Call ((JObject) a [3]!, "transform.(II[B)Ljava/lang/Object;", a [0], a [1], NewArray (System.IO.File.ReadAllBytes (file))) is JObject migrated)
 						Save (o, migrated);
 			});
 
