@@ -12,30 +12,30 @@ namespace Com.Lorvodor.Adapters.Zenteza {
 		/// </summary>
 		[global::Android.Runtime.Register ("APPLICATION_ID")]
 		[Obsolete("deprecated")]
-		public const string ApplicationId = (string) "com.lorvodor.adapters.zenteza";
+		public const string ApplicationId = "com.lorvodor.adapters.zenteza";
 
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 
 		[global::Android.Runtime.Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 
 		[global::Android.Runtime.Register ("FLAVOR")]
-		public const string Flavor = (string) "";
+		public const string Flavor = "";
 
 		[global::Android.Runtime.Register ("GitHash")]
-		public const string GitHash = (string) "4c92c9068";
+		public const string GitHash = "4c92c9068";
 
 		[global::Android.Runtime.Register ("LIBRARY_PACKAGE_NAME")]
-		public const string LibraryPackageName = (string) "com.lorvodor.adapters.zenteza";
+		public const string LibraryPackageName = "com.lorvodor.adapters.zenteza";
 
 		[global::Android.Runtime.Register ("VERSION_CODE")]
-		public const int VersionCode = (int) 1;
+		public const int VersionCode = 1;
 
 		[global::Android.Runtime.Register ("VERSION_NAME")]
-		public const string VersionName = (string) "4.3.7";
+		public const string VersionName = "4.3.7";
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
