@@ -11,7 +11,7 @@ namespace Com.Lorvodor.Mediationsdk {
 		/// Handle of the Java class object, taken from the shared member table so every caller
 		/// reuses one class lookup instead of resolving the JNI name again.
 		/// </summary>
-		internal static IntPtr class_ref {
+		internal static new IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -417,7 +417,7 @@ namespace Com.Lorvodor.Mediationsdk {
 		/// Binds the JNI class name to this managed type; the string must match the Java class path
 		/// exactly, or every member lookup fails.
 		/// </summary>
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/DemandOnlyIsSmash", typeof (DemandOnlyIsSmash));
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/DemandOnlyIsSmash", typeof (DemandOnlyIsSmash));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -8,7 +8,7 @@ namespace Com.Lorvodor.Mediationsdk
 	[global::Android.Runtime.Register ("com/lorvodor/mediationsdk/DemandOnlyRvSmash", DoNotGenerateAcw=true)]
 	public class DemandOnlyRvSmash : global::Com.Lorvodor.Mediationsdk.DemandOnlySmash {
 		
-		internal static IntPtr class_ref {
+		internal static new IntPtr class_ref {
 			get {
 				// Returns the JNI class handle cached by _members. The handle belongs to _members,
 				// so callers must not delete it.
@@ -569,7 +569,7 @@ namespace Com.Lorvodor.Mediationsdk
 		/// methods through it, so the string must match the Java class exactly or each call fails
 		/// at lookup time.
 		/// </summary>
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/DemandOnlyRvSmash", typeof (DemandOnlyRvSmash));
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/DemandOnlyRvSmash", typeof (DemandOnlyRvSmash));
 
 
 	}

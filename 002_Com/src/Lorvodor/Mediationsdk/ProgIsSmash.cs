@@ -14,7 +14,7 @@ namespace Com.Lorvodor.Mediationsdk {
 		/// <summary>
 		/// Exposes the JNI class handle. It is resolved lazily through the member table.
 		/// </summary>
-		internal static IntPtr class_ref {
+		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -559,7 +559,7 @@ namespace Com.Lorvodor.Mediationsdk {
 		/// match the Register attribute on the class. Renaming either one breaks method lookup at
 		/// runtime.
 		/// </summary>
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/ProgIsSmash", typeof (ProgIsSmash));
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/ProgIsSmash", typeof (ProgIsSmash));
 
 		/// <summary>
 		/// Wraps the nested Java enum ProgIsSmash$SMASH_STATE. Like the outer class, it relies on

@@ -17,9 +17,9 @@ namespace Com.Lorvodor.Mediationsdk {
 		/// Shared JNI lookup table for this Java class; every method id string below must match a
 		/// real Java member signature, or the lookup fails at runtime.
 		/// </summary>
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/ProgRvSmash", typeof (ProgRvSmash));
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/ProgRvSmash", typeof (ProgRvSmash));
 
-		internal static IntPtr class_ref {
+		internal static new IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -830,7 +830,7 @@ namespace Com.Lorvodor.Mediationsdk {
 			/// The new modifier hides the outer class's table so that lookups resolve against the
 			/// nested enum class.
 			/// </summary>
-			internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/ProgRvSmash$SMASH_STATE", typeof (SMASH_STATE));
+			internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/ProgRvSmash$SMASH_STATE", typeof (SMASH_STATE));
 
 			[Register ("INIT_IN_PROGRESS")]
 			public static global::Com.Lorvodor.Mediationsdk.ProgRvSmash.SMASH_STATE? InitInProgress {
@@ -888,7 +888,7 @@ namespace Com.Lorvodor.Mediationsdk {
 				}
 			}
 
-			internal static new IntPtr class_ref {
+			internal static IntPtr class_ref {
 				get { return _members.JniPeerType.PeerReference.Handle; }
 			}
 

@@ -14,7 +14,7 @@ namespace Com.Lorvodor.Mediationsdk {
 		/// <summary>
 		/// Kept apart from the base class members so lookups resolve against this invoker type.
 		/// </summary>
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/ProgSmash", typeof (ProgSmashInvoker));
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/ProgSmash", typeof (ProgSmashInvoker));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -8,7 +8,7 @@ namespace Com.Lorvodor.Adapters.Supersonicads {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorvodor.adapters.supersonicads']/class[@name='SupersonicConfig']"
 	[global::Android.Runtime.Register ("com/lorvodor/adapters/supersonicads/SupersonicConfig", DoNotGenerateAcw=true)]
 	public class SupersonicConfig : global::Java.Lang.Object {
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -37,7 +37,7 @@ namespace Com.Lorvodor.Adapters.Supersonicads {
 		/// Peer members for SupersonicConfig; the path must match the Register attribute and the
 		/// Metadata paths.
 		/// </summary>
-		internal static new readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/adapters/supersonicads/SupersonicConfig", typeof (SupersonicConfig));
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/adapters/supersonicads/SupersonicConfig", typeof (SupersonicConfig));
 
 		static Delegate? cb_getClientSideCallbacks;
 		/// <summary>

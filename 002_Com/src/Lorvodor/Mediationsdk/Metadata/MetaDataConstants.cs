@@ -11,22 +11,22 @@ namespace Com.Lorvodor.Mediationsdk.Metadata
 		/// META_DATA_CCPA_KEY
 		/// </java-name>
 		[global::Android.Runtime.Register ("META_DATA_CCPA_KEY")]
-		public const string MetaDataCcpaKey = (string) "do_not_sell";
+		public const string MetaDataCcpaKey = "do_not_sell";
 		/// <summary>
 		/// Registered under the Java field name so the binding stays tied to the Java constant; the
 		/// C# value must match it, since it is compiled into callers rather than read at run time.
 		/// </summary>
 		[global::Android.Runtime.Register ("META_DATA_FALSE_VALUE")]
-		protected const string MetaDataFalseValue = (string) "false";
+		protected const string MetaDataFalseValue = "false";
 		[global::Android.Runtime.Register ("META_DATA_TRUE_VALUE")]
-		protected const string MetaDataTrueValue = (string) "true";
+		protected const string MetaDataTrueValue = "true";
 		/// <summary>
 		/// One shared peer-member table per class; every JNI lookup in this type goes through it,
 		/// so the Java class path here must match the Register attribute.
 		/// </summary>
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/lorvodor/mediationsdk/metadata/MetaDataConstants", typeof (MetaDataConstants));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

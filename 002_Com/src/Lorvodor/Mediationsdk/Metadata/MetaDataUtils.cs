@@ -17,7 +17,7 @@ namespace Com.Lorvodor.Mediationsdk.Metadata
 		/// </summary>
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/lorvodor/mediationsdk/metadata/MetaDataUtils", typeof (MetaDataUtils));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

@@ -41,7 +41,7 @@ internal class IBannerListenerInvoker : global::Java.Lang.Object, global::Com.Lo
 
 	IntPtr class_ref;
 
-	public static new global::Com.Lorvodor.Mediationsdk.Sdk.IBannerListener? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+	public static global::Com.Lorvodor.Mediationsdk.Sdk.IBannerListener? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 	{
 		return global::Java.Lang.Object.GetObject<global::Com.Lorvodor.Mediationsdk.Sdk.IBannerListener> (handle, transfer);
 	}

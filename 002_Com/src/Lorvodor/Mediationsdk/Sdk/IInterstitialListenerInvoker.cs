@@ -27,7 +27,7 @@ namespace Com.Lorvodor.Mediationsdk.Sdk {
 
 		IntPtr class_ref;
 
-		public static new global::Com.Lorvodor.Mediationsdk.Sdk.IInterstitialListener? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Lorvodor.Mediationsdk.Sdk.IInterstitialListener? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Lorvodor.Mediationsdk.Sdk.IInterstitialListener> (handle, transfer);
 		}

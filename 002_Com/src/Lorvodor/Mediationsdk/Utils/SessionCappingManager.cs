@@ -15,7 +15,7 @@ namespace Com.Lorvodor.Mediationsdk.Utils
 		/// </summary>
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/lorvodor/mediationsdk/utils/SessionCappingManager", typeof (SessionCappingManager));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

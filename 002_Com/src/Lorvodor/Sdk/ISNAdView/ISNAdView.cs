@@ -14,7 +14,7 @@ namespace Com.Lorvodor.Sdk.ISNAdView
 		/// </summary>
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/sdk/ISNAdView/ISNAdView", typeof (ISNAdView));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

@@ -8,7 +8,7 @@ namespace Com.Lorvodor.Sdk.Service {
 	[Register ("com/lorvodor/sdk/service/Gibberish", DoNotGenerateAcw=true)]
 	public class Gibberish : global::Java.Lang.Object {
 
-		internal new static IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

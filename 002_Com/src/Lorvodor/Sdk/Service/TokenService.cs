@@ -14,7 +14,7 @@ namespace Com.Lorvodor.Sdk.Service {
 		/// This yields the JNI class handle of the bound Java type. It is looked up through
 		/// _members, so it shares the peer type's cached class reference.
 		/// </summary>
-		internal new static IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

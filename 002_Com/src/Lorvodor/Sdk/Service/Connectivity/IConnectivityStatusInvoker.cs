@@ -27,7 +27,7 @@ namespace Com.Lorvodor.Sdk.Service.Connectivity {
 
 		IntPtr class_ref;
 
-		public static new global::Com.Lorvodor.Sdk.Service.Connectivity.IConnectivityStatus? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Lorvodor.Sdk.Service.Connectivity.IConnectivityStatus? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Lorvodor.Sdk.Service.Connectivity.IConnectivityStatus> (handle, transfer);
 		}

@@ -16,7 +16,7 @@ namespace Com.Iab.Omid.Library.Renritec.Adsession {
 		/// This holds the JNI member lookup shared by every call in this wrapper. The class string
 		/// must match the Java type name exactly, or every method lookup fails at run time.
 		/// </summary>
-		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/iab/omid/library/renritec/adsession/AdSession", typeof (AdSessionInvoker));
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/iab/omid/library/renritec/adsession/AdSession", typeof (AdSessionInvoker));
 
 		/// <summary>
 		/// The handle and ownership are passed on unchanged, so the caller's transfer choice

@@ -52,7 +52,7 @@ namespace Com.Iab.Omid.Library.Renritec.Adsession.Video {
 			}
 		}
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -84,7 +84,7 @@ namespace Com.Iab.Omid.Library.Renritec.Adsession.Video {
 		/// The peer members tie this managed type to the Java class path. That path must match the
 		/// Register attribute on the class, or lookups of fields and methods fail at runtime.
 		/// </summary>
-		internal static new readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/iab/omid/library/renritec/adsession/video/Position", typeof (Position));
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/iab/omid/library/renritec/adsession/video/Position", typeof (Position));
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.iab.omid.library.renritec.adsession.video']/class[@name='Position']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/iab/omid/library/renritec/adsession/video/Position;", "")]

@@ -7,7 +7,7 @@ namespace Com.Iab.Omid.Library.Renritec.Adsession.Video {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.iab.omid.library.renritec.adsession.video']/class[@name='VastProperties']"
 	[global::Android.Runtime.Register ("com/iab/omid/library/renritec/adsession/video/VastProperties", DoNotGenerateAcw=true)]
 	public sealed class VastProperties : global::Java.Lang.Object {
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				// Returns the JNI class reference held by the shared peer members; it is not a new
 				// reference and must not be deleted.
@@ -37,7 +37,7 @@ namespace Com.Iab.Omid.Library.Renritec.Adsession.Video {
 		/// Holds the JNI class and member lookups for VastProperties. The class path string must
 		/// match the Register attribute above.
 		/// </summary>
-		internal static new readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/iab/omid/library/renritec/adsession/video/VastProperties", typeof (VastProperties));
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/iab/omid/library/renritec/adsession/video/VastProperties", typeof (VastProperties));
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.iab.omid.library.renritec.adsession.video']/class[@name='VastProperties']/method[@name='createVastPropertiesForNonSkippableVideo' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='com.iab.omid.library.renritec.adsession.video.Position']]"
 		[global::Android.Runtime.Register ("createVastPropertiesForNonSkippableVideo", "(ZLcom/iab/omid/library/renritec/adsession/video/Position;)Lcom/iab/omid/library/renritec/adsession/video/VastProperties;", "")]

@@ -7,7 +7,7 @@ namespace Com.Iab.Omid.Library.Renritec.Adsession.Video {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.iab.omid.library.renritec.adsession.video']/class[@name='VideoEvents']"
 	[global::Android.Runtime.Register ("com/iab/omid/library/renritec/adsession/video/VideoEvents", DoNotGenerateAcw=true)]
 	public sealed class VideoEvents : global::Java.Lang.Object {
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -34,7 +34,7 @@ namespace Com.Iab.Omid.Library.Renritec.Adsession.Video {
 		/// <summary>
 		/// Peer members for VideoEvents; the class path must equal the Register attribute.
 		/// </summary>
-		internal static new readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/iab/omid/library/renritec/adsession/video/VideoEvents", typeof (VideoEvents));
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/iab/omid/library/renritec/adsession/video/VideoEvents", typeof (VideoEvents));
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.iab.omid.library.renritec.adsession.video']/class[@name='VideoEvents']/method[@name='adUserInteraction' and count(parameter)=1 and parameter[1][@type='com.iab.omid.library.renritec.adsession.video.InteractionType']]"
 		[global::Android.Runtime.Register ("adUserInteraction", "(Lcom/iab/omid/library/renritec/adsession/video/InteractionType;)V", "")]
