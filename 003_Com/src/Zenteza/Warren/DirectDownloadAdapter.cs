@@ -57,7 +57,7 @@ namespace Com.Zenteza.Warren
 		/// Resolves through _members, so it always names the Java class registered at the bottom of
 		/// this type.
 		/// </summary>
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -132,7 +132,7 @@ namespace Com.Zenteza.Warren
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.zenteza.warren']/class[@name='DirectDownloadAdapter.CONTRACT_TYPE']"
 		[global::Android.Runtime.Register ("com/zenteza/warren/DirectDownloadAdapter$CONTRACT_TYPE", DoNotGenerateAcw=true)]
 		public sealed class CONTRACT_TYPE : global::Java.Lang.Enum {
-			internal static new IntPtr class_ref {
+			internal static IntPtr class_ref {
 				get { return _members.JniPeerType.PeerReference.Handle; }
 			}
 

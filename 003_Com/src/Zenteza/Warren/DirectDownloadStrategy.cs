@@ -38,7 +38,7 @@ namespace Com.Zenteza.Warren
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/zenteza/warren/DirectDownloadStrategy", typeof (DirectDownloadStrategy));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -27,7 +27,7 @@ namespace Com.Zenteza.Warren {
 
 		IntPtr class_ref;
 
-		public static new global::Com.Zenteza.Warren.IInitCallback? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Zenteza.Warren.IInitCallback? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.IInitCallback> (handle, transfer);
 		}

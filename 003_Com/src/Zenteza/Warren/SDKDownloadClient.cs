@@ -222,7 +222,7 @@ namespace Com.Zenteza.Warren
 		/// This hides the base member and always returns the Java class for SDKDownloadClient
 		/// itself, not the class of a subclass instance.
 		/// </summary>
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

@@ -12,7 +12,7 @@ namespace Com.Zenteza.Warren {
 		/// This hides the base class's class_ref. The handle is owned by _members, so callers must
 		/// never delete it.
 		/// </summary>
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -605,9 +605,9 @@ namespace Com.Zenteza.Warren {
 			/// Consent uses its own peer members, bound to the nested Java enum class. The new
 			/// modifier hides the members inherited from Java.Lang.Enum.
 			/// </summary>
-			internal static new readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/zenteza/warren/Zenteza$Consent", typeof (Consent));
+			internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/zenteza/warren/Zenteza$Consent", typeof (Consent));
 
-			internal static new IntPtr class_ref {
+			internal static IntPtr class_ref {
 				get {
 					return _members.JniPeerType.PeerReference.Handle;
 				}
@@ -667,6 +667,6 @@ namespace Com.Zenteza.Warren {
 		/// members, which are bound to the Java class named here. Because the field is static, the
 		/// type initializer sets it before any static member runs, even though it is declared last.
 		/// </summary>
-		internal static new readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/zenteza/warren/Zenteza", typeof (Zenteza));
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/zenteza/warren/Zenteza", typeof (Zenteza));
 	}
 }

@@ -39,7 +39,7 @@ namespace Com.Zenteza.Warren.Persistence {
 		/// <summary>
 		/// Hides the base GetObject so callers get the handle typed as IPersistor.
 		/// </summary>
-		public static new Com.Zenteza.Warren.Persistence.IPersistor GetObject(IntPtr handle, JniHandleOwnership transfer)
+		public static Com.Zenteza.Warren.Persistence.IPersistor GetObject(IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.Persistence.IPersistor> (handle, transfer);
 		}

@@ -8,7 +8,7 @@ namespace Com.Zenteza.Warren.Tasks {
 	[global::Android.Runtime.Register ("com/zenteza/warren/tasks/CleanupJob", DoNotGenerateAcw=true)]
 	public class CleanupJob : global::Java.Lang.Object, global::Com.Zenteza.Warren.Tasks.IJob {
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

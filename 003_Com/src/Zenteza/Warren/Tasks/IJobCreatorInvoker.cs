@@ -27,7 +27,7 @@ namespace Com.Zenteza.Warren.Tasks {
 
 		IntPtr class_ref;
 
-		public static new global::Com.Zenteza.Warren.Tasks.IJobCreator? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Zenteza.Warren.Tasks.IJobCreator? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.Tasks.IJobCreator> (handle, transfer);
 		}

@@ -11,16 +11,16 @@ namespace Com.Zenteza.Warren.Tasks {
 	[global::Android.Runtime.Register ("com/zenteza/warren/tasks/Job$Result", DoNotGenerateAcw=true)]
 	public abstract class JobResult : global::Java.Lang.Object {
 		[Register ("FAILURE")]
-		public const int Failure = (int) 1;
+		public const int Failure = 1;
 
 		[Register ("RESCHEDULE")]
-		public const int Reschedule = (int) 2;
+		public const int Reschedule = 2;
 
 		/// <summary>
 		/// Success is 0, so an int left at its default reads as success.
 		/// </summary>
 		[Register ("SUCCESS")]
-		public const int Success = (int) 0;
+		public const int Success = 0;
 
 		/// <summary>
 		/// The internal constructor means no other assembly can create or subclass this type. It

@@ -27,7 +27,7 @@ namespace Com.Zenteza.Warren.UI {
 
 		IntPtr class_ref;
 
-		public static new global::Com.Zenteza.Warren.UI.IAdView? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Zenteza.Warren.UI.IAdView? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.UI.IAdView> (handle, transfer);
 		}

@@ -13,7 +13,7 @@ namespace Com.Zenteza.Warren.UI {
 		/// The new modifier hides the base member of the same name. It returns the JNI class handle
 		/// that _members resolves.
 		/// </summary>
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -225,7 +225,7 @@ namespace Com.Zenteza.Warren.UI {
 				get { return _members.ManagedPeerType; }
 			}
 
-			public static new global::Com.Zenteza.Warren.UI.ZentezaWebClient.IMRAIDDelegate GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+			public static global::Com.Zenteza.Warren.UI.ZentezaWebClient.IMRAIDDelegate GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 			{
 				return global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.UI.ZentezaWebClient.IMRAIDDelegate> (handle, transfer);
 			}

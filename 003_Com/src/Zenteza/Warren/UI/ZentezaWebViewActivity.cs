@@ -9,13 +9,13 @@ namespace Com.Zenteza.Warren.UI {
 	public class ZentezaWebViewActivity : global::Android.App.Activity {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.zenteza.warren.ui']/class[@name='ZentezaWebViewActivity']/field[@name='INTENT_URL']"
 		[Register ("INTENT_URL")]
-		public const string IntentUrl = (string) "intent_url";
+		public const string IntentUrl = "intent_url";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.zenteza.warren.ui']/class[@name='ZentezaWebViewActivity']/field[@name='TAG']"
 		[Register ("TAG")]
-		public const string Tag = (string) "ZentezaWebViewActivity";
+		public const string Tag = "ZentezaWebViewActivity";
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

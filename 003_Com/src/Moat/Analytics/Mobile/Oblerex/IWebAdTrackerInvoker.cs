@@ -27,7 +27,7 @@ namespace Com.Moat.Analytics.Mobile.Oblerex {
 
 		IntPtr class_ref;
 
-		public static new global::Com.Moat.Analytics.Mobile.Oblerex.IWebAdTracker? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Moat.Analytics.Mobile.Oblerex.IWebAdTracker? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Moat.Analytics.Mobile.Oblerex.IWebAdTracker> (handle, transfer);
 		}

@@ -71,7 +71,7 @@ namespace Com.Moat.Analytics.Mobile.Oblerex {
 		/// </summary>
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/moat/analytics/mobile/oblerex/MoatOptions", typeof (MoatOptions));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
