@@ -827,8 +827,8 @@ namespace Com.Lorvodor.Mediationsdk {
 		[Register ("com/lorvodor/mediationsdk/ProgRvSmash$SMASH_STATE", DoNotGenerateAcw=true)]
 		protected internal sealed class SMASH_STATE : global::Java.Lang.Enum {
 			/// <summary>
-			/// The new modifier hides the outer class's table so that lookups resolve against the
-			/// nested enum class.
+			/// The enum's own table, used in place of the outer class's so that lookups resolve against
+			/// the nested enum class.
 			/// </summary>
 			internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/ProgRvSmash$SMASH_STATE", typeof (SMASH_STATE));
 
