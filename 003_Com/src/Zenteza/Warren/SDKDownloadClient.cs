@@ -219,8 +219,8 @@ namespace Com.Zenteza.Warren
 		}
 
 		/// <summary>
-		/// This hides the base member and always returns the Java class for SDKDownloadClient
-		/// itself, not the class of a subclass instance.
+		/// Always returns the Java class for SDKDownloadClient itself, not the class of a subclass
+		/// instance.
 		/// </summary>
 		internal static IntPtr class_ref {
 			get {

@@ -9,8 +9,7 @@ namespace Com.Zenteza.Warren {
 	[global::Android.Runtime.Register ("com/zenteza/warren/Zenteza", DoNotGenerateAcw=true)]
 	public class Zenteza : global::Java.Lang.Object {
 		/// <summary>
-		/// This hides the base class's class_ref. The handle is owned by _members, so callers must
-		/// never delete it.
+		/// The handle is owned by _members, so callers must never delete it.
 		/// </summary>
 		internal static IntPtr class_ref {
 			get {
@@ -602,8 +601,7 @@ namespace Com.Zenteza.Warren {
 				}
 			}
 			/// <summary>
-			/// Consent uses its own peer members, bound to the nested Java enum class. The new
-			/// modifier hides the members inherited from Java.Lang.Enum.
+			/// Consent uses its own peer members, bound to the nested Java enum class.
 			/// </summary>
 			internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/zenteza/warren/Zenteza$Consent", typeof (Consent));
 

@@ -10,8 +10,7 @@ namespace Com.Zenteza.Warren.UI {
 		static Delegate cb_notifyPropertiesChange_Z;
 
 		/// <summary>
-		/// The new modifier hides the base member of the same name. It returns the JNI class handle
-		/// that _members resolves.
+		/// Returns the JNI class handle that _members resolves.
 		/// </summary>
 		internal static IntPtr class_ref {
 			get {
