@@ -56,7 +56,7 @@ namespace Com.Lorvodor.Mediationsdk {
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/lorvodor/mediationsdk/ProgRvManagerListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object)this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			// Passed as the sender to every handler, so subscribers see the bound object rather
 			// than this implementor.
 			this.sender = sender;

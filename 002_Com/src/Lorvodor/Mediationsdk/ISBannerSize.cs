@@ -80,7 +80,7 @@ namespace Com.Lorvodor.Mediationsdk
 			// Passing the runtime type lets a managed subclass create an instance of its own Java
 			// wrapper class instead of plain ISBannerSize. Width must stay in slot 0 and height in
 			// slot 1 to match "(II)V".
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			// The handle is stored before FinishCreateInstance, so the Java constructor runs
 			// against an object this peer already owns. TransferLocalRef makes the peer take over
 			// the local reference.
@@ -102,7 +102,7 @@ namespace Com.Lorvodor.Mediationsdk
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_description);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

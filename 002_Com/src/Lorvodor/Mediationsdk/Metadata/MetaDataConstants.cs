@@ -47,18 +47,18 @@ namespace Com.Lorvodor.Mediationsdk.Metadata
 		protected MetaDataConstants (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
 		{}
 
-[global::Android.Runtime.Register (".ctor", "()V", "")]
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe MetaDataConstants () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or activation path may already have set a handle; creating a second Java
 			// instance here would orphan it.
-			if (((global::Java.Lang.Object) (this)).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
 				// Start, SetHandle and Finish must run in this order: the handle has to exist
 				// before the Java constructor body can call back into managed overrides.
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {

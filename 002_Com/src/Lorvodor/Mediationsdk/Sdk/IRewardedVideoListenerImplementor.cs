@@ -16,7 +16,7 @@ namespace Com.Lorvodor.Mediationsdk.Sdk
                 JniHandleOwnership.TransferLocalRef) {
             // Completes construction on the Java side, which can only happen once the managed peer
             // holds the handle.
-            global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+            global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
             // Stored as the sender for every handler raised below; it may be null, since nothing
             // here checks it.
             this.sender = sender;

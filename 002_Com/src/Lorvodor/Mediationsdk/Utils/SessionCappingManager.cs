@@ -36,12 +36,12 @@ namespace Com.Lorvodor.Mediationsdk.Utils
 		protected SessionCappingManager (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
 		{}
 
-[global::Android.Runtime.Register (".ctor", "(Ljava/util/List;)V", "")]
+		[global::Android.Runtime.Register (".ctor", "(Ljava/util/List;)V", "")]
 		public unsafe SessionCappingManager (global::System.Collections.Generic.IList<global::Com.Lorvodor.Mediationsdk.ProgSmash> smashes) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle already set means the object is being built around an existing Java instance,
 			// so no new one is created.
-			if (((global::Java.Lang.Object) (this)).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// Copies the managed list into a new Java list as a local reference; later changes to
@@ -50,7 +50,7 @@ namespace Com.Lorvodor.Mediationsdk.Utils
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_smashes);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/util/List;)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/util/List;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/util/List;)V", this, __args);
 			} finally {

@@ -330,7 +330,7 @@ namespace Com.Lorvodor.Sdk.ISNAdView
 			{
 				// The local class reference is promoted to a global one so it outlives this frame,
 				// then the local one is dropped.
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
@@ -368,7 +368,7 @@ namespace Com.Lorvodor.Sdk.ISNAdView
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_reportOnError_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod(Handle, id_reportOnError_Ljava_lang_String_, __args);
 				// Freed after the call returns; if CallVoidMethod throws, this local reference is
 				// not released here.
 				JNIEnv.DeleteLocalRef (native_p0);
