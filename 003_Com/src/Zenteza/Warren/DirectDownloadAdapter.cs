@@ -356,7 +356,7 @@ namespace Com.Zenteza.Warren
 				__args [1] = new JniArgumentValue (native_marketId);
 				// Passing the runtime type lets a managed subclass get its own Java class instead
 				// of the base class.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/zenteza/warren/PublisherDirectDownload;Ljava/lang/String;)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/zenteza/warren/PublisherDirectDownload;Ljava/lang/String;)V", GetType (), __args);
 				// The handle is bound before FinishCreateInstance, so the peer is already linked
 				// when the Java constructor runs.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

@@ -87,7 +87,7 @@ namespace Com.Zenteza.Warren
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null directDownload is passed to the Java constructor as a Java null.
 			__args [0] = new JniArgumentValue ((directDownload == null) ? IntPtr.Zero : ((global::Java.Lang.Object) directDownload).Handle);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/zenteza/warren/PublisherDirectDownload;)V", ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/zenteza/warren/PublisherDirectDownload;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Lcom/zenteza/warren/PublisherDirectDownload;)V", this, __args);
 		}

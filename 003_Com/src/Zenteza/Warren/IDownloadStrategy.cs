@@ -76,7 +76,7 @@ namespace Com.Zenteza.Warren
 		{
 			// Promotes the class reference to a global one because local references are valid only
 			// within the current native frame.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -121,7 +121,7 @@ namespace Com.Zenteza.Warren
 			__args [0] = new JValue (native_p0);
 			// A null callback reaches Java as a Java null.
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_isApplicationAvailable_Ljava_lang_String_Lcom_zenteza_warren_DownloadStrategy_VerificationCallback_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_isApplicationAvailable_Ljava_lang_String_Lcom_zenteza_warren_DownloadStrategy_VerificationCallback_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 

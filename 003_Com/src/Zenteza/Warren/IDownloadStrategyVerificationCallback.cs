@@ -77,7 +77,7 @@ namespace Com.Zenteza.Warren
 		{
 			// Local references end when the native frame returns, so the class reference is
 			// promoted to a global one and the local one is dropped at once.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -115,7 +115,7 @@ namespace Com.Zenteza.Warren
 			__args [0] = new JValue (p0);
 			// Call through the wrapped Java object's handle, with the boolean as the only
 			// argument.
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onResult_Z, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onResult_Z, __args);
 		}
 
 		internal static readonly JniPeerMembers _members = new JniPeerMembers ("com/zenteza/warren/DownloadStrategy$VerificationCallback", typeof (IDownloadStrategyVerificationCallbackInvoker));

@@ -453,7 +453,7 @@ namespace Com.Zenteza.Warren {
 			/// </summary>
 			public IDownloadCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}

@@ -74,7 +74,7 @@ namespace Com.Zenteza.Warren.Persistence {
 			// Persistor interface. The local class reference is promoted to a global one and then
 			// deleted, because a local reference would not outlive the current native frame and
 			// would otherwise occupy the local reference table.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}

@@ -90,7 +90,7 @@ namespace Com.Zenteza.Warren.Presenter {
             // frame. It is promoted to a global reference so later calls from any thread can use
             // it, and the local one is then freed at once to avoid filling the local reference
             // table.
-            IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+            IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
             this.class_ref = JNIEnv.NewGlobalRef (local_ref);
             JNIEnv.DeleteLocalRef (local_ref);
         }
@@ -130,7 +130,7 @@ namespace Com.Zenteza.Warren.Presenter {
                     id_getWebViewClient = JNIEnv.GetMethodID (class_ref, "getWebViewClient", "()Landroid/webkit/WebViewClient;");
                 // TransferLocalRef hands the returned local reference to the managed wrapper,
                 // which frees it. A null Java result yields null.
-                return global::Java.Lang.Object.GetObject<global::Android.Webkit.WebViewClient> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getWebViewClient), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Android.Webkit.WebViewClient> (JNIEnv.CallObjectMethod (Handle, id_getWebViewClient), JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -160,7 +160,7 @@ namespace Com.Zenteza.Warren.Presenter {
             // A null view is passed to Java as a null reference. The double cast through object
             // allows an interface-typed argument to be treated as a Java.Lang.Object.
             __args [0] = new JValue ((object)p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) p0).Handle);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_attach_Lcom_zenteza_warren_ui_AdView_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_attach_Lcom_zenteza_warren_ui_AdView_, __args);
         }
 
         static Delegate cb_generateSaveState_Landroid_os_Bundle_;
@@ -185,7 +185,7 @@ namespace Com.Zenteza.Warren.Presenter {
                 id_generateSaveState_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "generateSaveState", "(Landroid/os/Bundle;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue ((object)p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_generateSaveState_Landroid_os_Bundle_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_generateSaveState_Landroid_os_Bundle_, __args);
         }
 
         static Delegate cb_handleExit_Ljava_lang_String_;
@@ -222,7 +222,7 @@ namespace Com.Zenteza.Warren.Presenter {
             __args [0] = new JValue (native_p0);
             // Order matters: the result is read before the string reference is deleted, and that
             // reference must stay valid until CallBooleanMethod finishes.
-            bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_handleExit_Ljava_lang_String_, __args);
+            bool __ret = JNIEnv.CallBooleanMethod (Handle, id_handleExit_Ljava_lang_String_, __args);
             JNIEnv.DeleteLocalRef (native_p0);
             return __ret;
         }
@@ -252,7 +252,7 @@ namespace Com.Zenteza.Warren.Presenter {
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (p0);
             __args [1] = new JValue ((object)p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_initializeViewabilityTracker_ILandroid_widget_VideoView_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_initializeViewabilityTracker_ILandroid_widget_VideoView_, __args);
         }
 
         static Delegate cb_notifyPropertiesChanged;
@@ -278,7 +278,7 @@ namespace Com.Zenteza.Warren.Presenter {
         {
             if (id_notifyPropertiesChanged == IntPtr.Zero)
                 id_notifyPropertiesChanged = JNIEnv.GetMethodID (class_ref, "notifyPropertiesChanged", "()V");
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_notifyPropertiesChanged);
+            JNIEnv.CallVoidMethod (Handle, id_notifyPropertiesChanged);
         }
 
         static Delegate cb_onProgressUpdate_I;
@@ -304,7 +304,7 @@ namespace Com.Zenteza.Warren.Presenter {
             // The progress value is passed through unchanged. Any range checking is left to the
             // Java side.
             __args [0] = new JValue (p0);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProgressUpdate_I, __args);
+            JNIEnv.CallVoidMethod (Handle, id_onProgressUpdate_I, __args);
         }
 
         static Delegate cb_play;
@@ -326,7 +326,7 @@ namespace Com.Zenteza.Warren.Presenter {
         {
             if (id_play == IntPtr.Zero)
                 id_play = JNIEnv.GetMethodID (class_ref, "play", "()V");
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_play);
+            JNIEnv.CallVoidMethod (Handle, id_play);
         }
 
         static Delegate cb_prepare_Landroid_os_Bundle_;
@@ -351,7 +351,7 @@ namespace Com.Zenteza.Warren.Presenter {
                 id_prepare_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "prepare", "(Landroid/os/Bundle;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue ((object)p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_prepare_Landroid_os_Bundle_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_prepare_Landroid_os_Bundle_, __args);
         }
 
         static Delegate cb_reportAction_Ljava_lang_String_Ljava_lang_String_;
@@ -383,7 +383,7 @@ namespace Com.Zenteza.Warren.Presenter {
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_p0);
             __args [1] = new JValue (native_p1);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportAction_Ljava_lang_String_Ljava_lang_String_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_reportAction_Ljava_lang_String_Ljava_lang_String_, __args);
             JNIEnv.DeleteLocalRef (native_p0);
             JNIEnv.DeleteLocalRef (native_p1);
         }
@@ -413,7 +413,7 @@ namespace Com.Zenteza.Warren.Presenter {
             IntPtr native_p0 = JNIEnv.NewString (p0);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_p0);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportError_Ljava_lang_String_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_reportError_Ljava_lang_String_, __args);
             JNIEnv.DeleteLocalRef (native_p0);
         }
 
@@ -441,7 +441,7 @@ namespace Com.Zenteza.Warren.Presenter {
             // A null bundle is forwarded as a Java null. Whether restoring from null is valid is
             // decided by the Java implementation.
             __args [0] = new JValue ((object)p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_restoreFromSave_Landroid_os_Bundle_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_restoreFromSave_Landroid_os_Bundle_, __args);
         }
 
         static Delegate cb_setAdVisibility_Z;
@@ -466,7 +466,7 @@ namespace Com.Zenteza.Warren.Presenter {
             JValue* __args = stackalloc JValue [1];
             // The managed bool maps to a JNI jboolean, matching the "Z" in the signature.
             __args [0] = new JValue (p0);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAdVisibility_Z, __args);
+            JNIEnv.CallVoidMethod (Handle, id_setAdVisibility_Z, __args);
         }
 
         static Delegate cb_setDirectDownloadAdapter_Lcom_zenteza_warren_DirectDownloadAdapter_;
@@ -493,7 +493,7 @@ namespace Com.Zenteza.Warren.Presenter {
             // DirectDownloadAdapter is a class type, not an interface, so its Handle is read
             // without the double cast used for interface arguments.
             __args [0] = new JValue ((object)p0 == null ? IntPtr.Zero : p0.Handle);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDirectDownloadAdapter_Lcom_zenteza_warren_DirectDownloadAdapter_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_setDirectDownloadAdapter_Lcom_zenteza_warren_DirectDownloadAdapter_, __args);
         }
 
         static Delegate cb_setEventListener_Lcom_zenteza_warren_presenter_AdvertisementPresenter_EventListener_;
@@ -520,7 +520,7 @@ namespace Com.Zenteza.Warren.Presenter {
                 id_setEventListener_Lcom_zenteza_warren_presenter_AdvertisementPresenter_EventListener_ = JNIEnv.GetMethodID (class_ref, "setEventListener", "(Lcom/zenteza/warren/presenter/AdvertisementPresenter$EventListener;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue ((object)p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) p0).Handle);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEventListener_Lcom_zenteza_warren_presenter_AdvertisementPresenter_EventListener_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_setEventListener_Lcom_zenteza_warren_presenter_AdvertisementPresenter_EventListener_, __args);
         }
 
         static Delegate cb_stop_ZZ;
@@ -551,7 +551,7 @@ namespace Com.Zenteza.Warren.Presenter {
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (p0);
             __args [1] = new JValue (p1);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_stop_ZZ, __args);
+            JNIEnv.CallVoidMethod (Handle, id_stop_ZZ, __args);
         }
 
         static Delegate cb_stopViewabilityTracker;
@@ -573,7 +573,7 @@ namespace Com.Zenteza.Warren.Presenter {
         {
             if (id_stopViewabilityTracker == IntPtr.Zero)
                 id_stopViewabilityTracker = JNIEnv.GetMethodID (class_ref, "stopViewabilityTracker", "()V");
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_stopViewabilityTracker);
+            JNIEnv.CallVoidMethod (Handle, id_stopViewabilityTracker);
         }
 
         static Delegate cb_handleAction_Ljava_lang_String_;
@@ -601,7 +601,7 @@ namespace Com.Zenteza.Warren.Presenter {
             IntPtr native_p0 = JNIEnv.NewString (p0);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_p0);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_handleAction_Ljava_lang_String_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_handleAction_Ljava_lang_String_, __args);
             JNIEnv.DeleteLocalRef (native_p0);
         }
 
