@@ -7,10 +7,10 @@ namespace Com.Lorvodor.Mediationsdk
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lorvodor.mediationsdk']/class[@name='ISListenerWrapper']"
 	[global::Android.Runtime.Register ("com/lorvodor/mediationsdk/ISListenerWrapper", DoNotGenerateAcw=true)]
 	public class ISListenerWrapper : global::Java.Lang.Object {
-			/// <summary>
-			/// JNI class handle for this type, shared by all instances.
-			/// </summary>
-			internal static IntPtr class_ref {
+		/// <summary>
+		/// JNI class handle for this type, shared by all instances.
+		/// </summary>
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -325,12 +325,12 @@ namespace Com.Lorvodor.Mediationsdk {
 		public virtual unsafe void SetListener (global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener? listener)
 		{
 			const string __id = "setListener.(Lcom/lorvodor/mediationsdk/sdk/RewardedVideoListener;)V";
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// Casting to Java.Lang.Object assumes every listener implementation is a
-				// Java-bound object; a plain managed class that only implements the interface
-				// would fail the cast.
-				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			// Casting to Java.Lang.Object assumes every listener implementation is a
+			// Java-bound object; a plain managed class that only implements the interface
+			// would fail the cast.
+			__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
 		WeakReference? weak_implementor_SetListener;
@@ -339,7 +339,7 @@ namespace Com.Lorvodor.Mediationsdk {
 			add {
 				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
 						ref weak_implementor_SetListener,
-						__CreateIRewardedVideoListenerImplementor!,
+						__CreateIRewardedVideoListenerImplementor,
 						SetListener,
 						h => h.OnRewardedVideoAdClickedHandler += value);
 			}
@@ -356,7 +356,7 @@ namespace Com.Lorvodor.Mediationsdk {
 			add {
 				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
 						ref weak_implementor_SetListener,
-						__CreateIRewardedVideoListenerImplementor!,
+						__CreateIRewardedVideoListenerImplementor,
 						SetListener,
 						h => h.OnRewardedVideoAdClosedHandler += value);
 			}
@@ -373,7 +373,7 @@ namespace Com.Lorvodor.Mediationsdk {
 			add {
 				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
 						ref weak_implementor_SetListener,
-						__CreateIRewardedVideoListenerImplementor!,
+						__CreateIRewardedVideoListenerImplementor,
 						SetListener,
 						h => h.OnRewardedVideoAdEndedHandler += value);
 			}
@@ -390,7 +390,7 @@ namespace Com.Lorvodor.Mediationsdk {
 			add {
 				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
 						ref weak_implementor_SetListener,
-						__CreateIRewardedVideoListenerImplementor!,
+						__CreateIRewardedVideoListenerImplementor,
 						SetListener,
 						h => h.OnRewardedVideoAdOpenedHandler += value);
 			}
@@ -407,7 +407,7 @@ namespace Com.Lorvodor.Mediationsdk {
 			add {
 				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
 						ref weak_implementor_SetListener,
-						__CreateIRewardedVideoListenerImplementor!,
+						__CreateIRewardedVideoListenerImplementor,
 						SetListener,
 						h => h.OnRewardedVideoAdRewardedHandler += value);
 			}
@@ -424,7 +424,7 @@ namespace Com.Lorvodor.Mediationsdk {
 			add {
 				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
 						ref weak_implementor_SetListener,
-						__CreateIRewardedVideoListenerImplementor!,
+						__CreateIRewardedVideoListenerImplementor,
 						SetListener,
 						h => h.OnRewardedVideoAdShowFailedHandler += value);
 			}
@@ -441,7 +441,7 @@ namespace Com.Lorvodor.Mediationsdk {
 			add {
 				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
 						ref weak_implementor_SetListener,
-						__CreateIRewardedVideoListenerImplementor!,
+						__CreateIRewardedVideoListenerImplementor,
 						SetListener,
 						h => h.OnRewardedVideoAdStartedHandler += value);
 			}
@@ -458,7 +458,7 @@ namespace Com.Lorvodor.Mediationsdk {
 			add {
 				Java.Interop.EventHelper.AddEventHandler<global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListener, global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor> (
 						ref weak_implementor_SetListener,
-						__CreateIRewardedVideoListenerImplementor!,
+						__CreateIRewardedVideoListenerImplementor,
 						SetListener,
 						h => h.OnRewardedVideoAvailabilityChangedHandler += value);
 			}
@@ -475,7 +475,7 @@ namespace Com.Lorvodor.Mediationsdk {
 		/// Builds a managed implementor tied to this instance, so events can be routed through a
 		/// Java-visible listener object.
 		/// </summary>
-		global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor? __CreateIRewardedVideoListenerImplementor ()
+		global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor __CreateIRewardedVideoListenerImplementor ()
 		{
 			return new global::Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerImplementor (this);
 		}
