@@ -37,7 +37,7 @@ namespace Com.Zenteza.Warren.Persistence {
 		IntPtr class_ref;
 
 		/// <summary>
-		/// Hides the base GetObject so callers get the handle typed as IPersistor.
+		/// Wraps the handle as an IPersistor for callers.
 		/// </summary>
 		public static Com.Zenteza.Warren.Persistence.IPersistor GetObject(IntPtr handle, JniHandleOwnership transfer)
 		{

@@ -157,9 +157,8 @@ namespace Com.Zenteza.Warren.Presenter {
             if (id_attach_Lcom_zenteza_warren_ui_AdView_ == IntPtr.Zero)
                 id_attach_Lcom_zenteza_warren_ui_AdView_ = JNIEnv.GetMethodID (class_ref, "attach", "(Lcom/zenteza/warren/ui/AdView;)V");
             JValue* __args = stackalloc JValue [1];
-            // A null view is passed to Java as a null reference. The double cast through object
-            // allows an interface-typed argument to be treated as a Java.Lang.Object.
-            __args [0] = new JValue ((object)p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) p0).Handle);
+            // A null view is passed to Java as a null reference.
+            __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
             JNIEnv.CallVoidMethod (Handle, id_attach_Lcom_zenteza_warren_ui_AdView_, __args);
         }
 
@@ -184,7 +183,7 @@ namespace Com.Zenteza.Warren.Presenter {
             if (id_generateSaveState_Landroid_os_Bundle_ == IntPtr.Zero)
                 id_generateSaveState_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "generateSaveState", "(Landroid/os/Bundle;)V");
             JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue ((object)p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+            __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
             JNIEnv.CallVoidMethod (Handle, id_generateSaveState_Landroid_os_Bundle_, __args);
         }
 
@@ -251,7 +250,7 @@ namespace Com.Zenteza.Warren.Presenter {
             // Swapping them would break the match with "(ILandroid/widget/VideoView;)V".
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (p0);
-            __args [1] = new JValue ((object)p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+            __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
             JNIEnv.CallVoidMethod (Handle, id_initializeViewabilityTracker_ILandroid_widget_VideoView_, __args);
         }
 
@@ -350,7 +349,7 @@ namespace Com.Zenteza.Warren.Presenter {
             if (id_prepare_Landroid_os_Bundle_ == IntPtr.Zero)
                 id_prepare_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "prepare", "(Landroid/os/Bundle;)V");
             JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue ((object)p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+            __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
             JNIEnv.CallVoidMethod (Handle, id_prepare_Landroid_os_Bundle_, __args);
         }
 
@@ -440,7 +439,7 @@ namespace Com.Zenteza.Warren.Presenter {
             JValue* __args = stackalloc JValue [1];
             // A null bundle is forwarded as a Java null. Whether restoring from null is valid is
             // decided by the Java implementation.
-            __args [0] = new JValue ((object)p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+            __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
             JNIEnv.CallVoidMethod (Handle, id_restoreFromSave_Landroid_os_Bundle_, __args);
         }
 
@@ -491,8 +490,8 @@ namespace Com.Zenteza.Warren.Presenter {
                 id_setDirectDownloadAdapter_Lcom_zenteza_warren_DirectDownloadAdapter_ = JNIEnv.GetMethodID (class_ref, "setDirectDownloadAdapter", "(Lcom/zenteza/warren/DirectDownloadAdapter;)V");
             JValue* __args = stackalloc JValue [1];
             // DirectDownloadAdapter is a class type, not an interface, so its Handle is read
-            // without the double cast used for interface arguments.
-            __args [0] = new JValue ((object)p0 == null ? IntPtr.Zero : p0.Handle);
+            // without a cast.
+            __args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
             JNIEnv.CallVoidMethod (Handle, id_setDirectDownloadAdapter_Lcom_zenteza_warren_DirectDownloadAdapter_, __args);
         }
 
@@ -519,7 +518,7 @@ namespace Com.Zenteza.Warren.Presenter {
             if (id_setEventListener_Lcom_zenteza_warren_presenter_AdvertisementPresenter_EventListener_ == IntPtr.Zero)
                 id_setEventListener_Lcom_zenteza_warren_presenter_AdvertisementPresenter_EventListener_ = JNIEnv.GetMethodID (class_ref, "setEventListener", "(Lcom/zenteza/warren/presenter/AdvertisementPresenter$EventListener;)V");
             JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue ((object)p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) p0).Handle);
+            __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
             JNIEnv.CallVoidMethod (Handle, id_setEventListener_Lcom_zenteza_warren_presenter_AdvertisementPresenter_EventListener_, __args);
         }
 
