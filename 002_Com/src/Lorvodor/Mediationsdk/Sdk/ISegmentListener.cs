@@ -1,5 +1,3 @@
-using System;
-using Android.OS;
 using Android.Runtime;
 using Java.Interop;
 
